@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Stream0;//發送數據流
 
 
 namespace PMAC201HW

@@ -8,6 +8,142 @@ namespace PMAC201HW
 {
     public partial class Form1 : Form
     {
+        SerialPort port = new SerialPort();
+        System.Timers.Timer timer;
+        System.Data.DataTable dt = new System.Data.DataTable();
+        Port_Addr_Information PI = new Port_Addr_Information();
+
+        int Signal_In_Out = 0;          //0:进线 1:出线1-21 2:出线22-42
+        int Signal_Calibration = 0;     //0:测试 1:比差 2:角差 3:扩展
+        int Calibration_Read_Count = 0;
+        float[,] Calibration_Read_Data = new float[12, 63];
+        int Timer_Interval = 1;         //秒
+
+        float factor_U = 1, factor_I = 1, factor_Pf = 1;
+        float Ua_Standard, Ub_Standard, Uc_Standard, Ia_Standard, Ib_Standard, Ic_Standard, In_Standard;
+        float Pa_Standard, Pb_Standard, Pc_Standard, Qa_Standard, Qb_Standard, Qc_Standard;
+        float Pfa_Standard, Pfb_Standard, Pfc_Standard, F_Standard, Ileak_Standard, Ugn_Standard, T_Standard;
+        float Out_U_Standard, Out_I_Standard, Out_P_Standard, Out_Q_Standard, Out_Pf_Standard;
+
+        // 允许误差: U, I, In 0.5%; P, Q, Pf 1%; F 0.01Hz; Ugn, Ileak 0.5%; T 2℃
+        float[] Error_Standard_InComing = { 0.005f, 0.005f, 0.005f, 0.005f, 0.005f, 0.005f, 0.005f,
+                                            0.01f, 0.01f, 0.01f, 0.01f, 0.01f, 0.01f, 0.01f, 0.01f, 0.01f,
+                                            0.01f, 0.005f, 0.005f, 2f };
+        float[] Error_Standard_OutGoing = new float[84];
+
+        public static int SleepTime = 200;
+        public static bool Is_Chinese = true;
+
+        public Form1()
+        {
+            InitializeComponent();
+            // 每回路: I 0.5%, P 1%, Q 2%, Pf 1%
+            for (int k = 0; k < 21; k++)
+            {
+                Error_Standard_OutGoing[4 * k] = 0.005f;
+                Error_Standard_OutGoing[4 * k + 1] = 0.01f;
+                Error_Standard_OutGoing[4 * k + 2] = 0.02f;
+                Error_Standard_OutGoing[4 * k + 3] = 0.01f;
+            }
+            dt.Columns.Add("序号", typeof(int));
+            dt.Columns.Add("项目", typeof(string));
+            dt.Columns.Add("标准", typeof(float));
+            dt.Columns.Add("仪表", typeof(float));
+            dt.Columns.Add("误差", typeof(float));
+            dt.Columns.Add("单位", typeof(string));
+            dt.Columns.Add("允许误差", typeof(string));
+            dt.Columns.Add("结果", typeof(string));
+            dataGridView1.DataSource = dt;
+
+            Port_comboBox.Items.AddRange(SerialPort.GetPortNames());
+            Baud_comboBox.Text = "19200";
+            PI.Port = port;
+            PI.Addr = 1;
+            Show_buttons();
+        }
+
+        /// <summary>
+        /// 回到空闲状态: 启动、校准、恢复和修改按键可用, 停止按键不可用
+        /// </summary>
+        private void Show_buttons()
+        {
+            Button[] idle = { In_Test_button, In_Ratio_button, In_Angle_button, Expand_button, In_Acquiescent_Ratio_button,
+                              In_Acquiescent_Angle_button, In_Modify_button, Out1_Test_button, Out1_Ratio_button, Out1_Angle_button,
+                              Out1_Acqueiescent_Ratio_button, Out1_Acqueiescent_Angle_button, Out1_Modify_button, Out2_Test_button,
+                              Out2_Ratio_button, Out2_Angle_button, Out2_Acqueiescent_Ratio_button, Out2_Acqueiescent_Angle_button, Out2_Modify_button };
+            foreach (Button b in idle) { b.Enabled = true; }
+            In_Stop_button.Enabled = false;
+            Out1_Stop_button.Enabled = false;
+            Out2_Stop_button.Enabled = false;
+            // 45017-45019没有默认值可恢复
+            Acquiescent_Expand_button.Enabled = false;
+            Calibration_Read_Count = 0;
+        }
+
+        private void Apply_button_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                int addr = Convert.ToInt32(Addr_textBox.Text);
+                if (port.IsOpen) { port.Close(); }
+                port.PortName = Port_comboBox.Text;
+                port.BaudRate = Convert.ToInt32(Baud_comboBox.Text);
+                PI.Port = port;
+                PI.Addr = addr;
+            }
+            catch
+            {
+                MessageBox.Show("输入数据非法");
+                return;
+            }
+            // 19200和38400为200ms, 波特率每减半时间加倍
+            SleepTime = 200 * 19200 / Math.Min(port.BaudRate, 19200);
+        }
+
+        private void Parameter_Setting_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Parameter_Setting().ShowDialog();
+        }
+
+        private void CT_ABC_Setting_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CT_ABC_Setting().ShowDialog();
+        }
+
+        private void CT_Specifications_Setting_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new CT_Specifications_Setting().ShowDialog();
+        }
+
+        private void MultiRate_kWh_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new Data_checked.MultiRate_kWh().ShowDialog();
+        }
+
+        private void History_MultiRate_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void Clear_kWh_Max_Mass_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new _205_Data_check_set.Clear_kWh_Max_Mass().ShowDialog();
+        }
+
+        private void DateTime_205_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new _205_Data_check_set.DateTime_205().ShowDialog();
+        }
+
+        private void Set_Meter_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new _205_Data_check_set.Set_Meter().ShowDialog();
+        }
+
+        private void English_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Is_Chinese = !English_ToolStripMenuItem.Checked;
+        }
+
         /// <summary>
         /// 载入dataGridView1数据
         /// </summary>

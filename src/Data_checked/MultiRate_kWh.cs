@@ -9,7 +9,7 @@ namespace PMAC201HW.Data_checked
 {
     public partial class MultiRate_kWh : Form
     {
-        private Port_Infor PI = new Port_Infor();
+        private Port_Addr_Information PI = new Port_Addr_Information();
         public MultiRate_kWh()
         {
             InitializeComponent();

@@ -8,7 +8,7 @@ namespace PMAC201HW._205_Data_check_set
     {
         #region //公共使用的参数
         //声明端口参数
-        PMAC201HW.Data_checked.Port_Infor PI = new Data_checked.Port_Infor();
+        Port_Addr_Information PI = new Port_Addr_Information();
         #endregion
 
         #region//页面装载

@@ -15,7 +15,7 @@ namespace PMAC201HW._205_Data_check_set
 	/// </summary>
 	public class DateTime_205 : Form
     {
-        private Port_Infor PI = new Port_Infor();
+        private Port_Addr_Information PI = new Port_Addr_Information();
 
         private int addr;
 

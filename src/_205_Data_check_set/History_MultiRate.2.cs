@@ -7,7 +7,7 @@ namespace PMAC201HW._205_Data_check_set
     {
         private System.ComponentModel.IContainer components = null;
 
-        PMAC201HW.Data_checked.Port_Infor PI = new PMAC201HW.Data_checked.Port_Infor();
+        Port_Addr_Information PI = new Port_Addr_Information();
 
         byte[][] THD_Data = new byte[8][];
         int sleeptime = 200;

@@ -1,5 +1,4 @@
 using System;
-using PMAC201HW.Properties;
 namespace PMAC201HW._205_Data_check_set
 {
     partial class History_MultiRate

@@ -21,7 +21,7 @@ namespace PMAC201HW._205_Data_check_set
         private System.Windows.Forms.Button button_Read;
         private System.IO.Ports.SerialPort port;
     
-        private PMAC201HW.Data_checked.Port_Infor PI = new PMAC201HW.Data_checked.Port_Infor();
+        private Port_Addr_Information PI = new Port_Addr_Information();
         private int addr;
         private int sleeptime = 200;
         private string[] boterate = { "1200", "2400", "4800", "9600", "19200", "38400" };
