@@ -573,14 +573,17 @@ namespace PMAC201HW
         /// <returns></returns>
         public ushort[] Data_Of_Parameter_49001_49008(byte[] data)
         {
-            // Only words 0, 2, 4 and 5 are decoded. Slots 1, 3, 6 and 7 stay 0, although the reply
-            // must still reach byte 14.
+            // All eight words are decoded, so the reply must reach byte 18.
             ushort[] List = new ushort[8];
 
             List[0] = (ushort)((data[3] << 8) | data[4]);
+            List[1] = (ushort)((data[5] << 8) | data[6]);
             List[2] = (ushort)((data[7] << 8) | data[8]);
+            List[3] = (ushort)((data[9] << 8) | data[10]);
             List[4] = (ushort)((data[11] << 8) | data[12]);
             List[5] = (ushort)((data[13] << 8) | data[14]);
+            List[6] = (ushort)((data[15] << 8) | data[16]);
+            List[7] = (ushort)((data[17] << 8) | data[18]);
             return List;
         }
         /// <summary>

@@ -296,8 +296,10 @@ namespace PMAC201HW._205_Data_check_set
                 {
                     progressBar1.Value = i + j * 4;
                     System.Threading.Thread.Sleep(1000);
-                    // Cancel is checked once per rate, before any port traffic. Rows gathered so
-                    // far are returned, and the caller discards them.
+                    // Cancel is checked once per rate, before any port traffic, after a pending
+                    // Cancel click has been handled. Rows gathered so far are returned, and the
+                    // caller discards them.
+                    Application.DoEvents();
                     if (State_Csv_Output == false)
                     {
                         groupBox4.Enabled = true;
