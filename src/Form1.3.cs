@@ -434,6 +434,25 @@ namespace PMAC201HW
             Load_dataGridView1();
             Timer_Setup();
         }
+        private void Expand_button_Click(object sender, EventArgs e)
+        {
+            Signal_In_Out = 0;
+            Signal_Calibration = 3;
+            In_Test_button.Enabled = false;
+            In_Stop_button.Enabled = true;
+
+            In_Ratio_button.Enabled = false;
+            In_Angle_button.Enabled = false;
+            Expand_button.Enabled = false;
+
+            In_Acquiescent_Angle_button.Enabled = false;
+            In_Acquiescent_Ratio_button.Enabled = false;
+            Acquiescent_Expand_button.Enabled = false;
+            In_Modify_button.Enabled = false;
+
+            Load_dataGridView1();
+            Timer_Setup();
+        }
         private void Out1_Test_button_Click(object sender, EventArgs e)
         {
             Signal_In_Out = 1;
@@ -461,6 +480,23 @@ namespace PMAC201HW
         {
             Signal_In_Out = 1;
             Signal_Calibration = 2;
+            Out1_Test_button.Enabled = false;
+            Out1_Stop_button.Enabled = true;
+
+            Out1_Ratio_button.Enabled = false;
+            Out1_Angle_button.Enabled = false;
+
+            Out1_Acqueiescent_Ratio_button.Enabled = false;
+            Out1_Acqueiescent_Angle_button.Enabled = false;
+            Out1_Modify_button.Enabled = false;
+
+            Load_dataGridView1();
+            Timer_Setup();
+        }
+        private void Out1_Ratio_button_Click(object sender, EventArgs e)
+        {
+            Signal_In_Out = 1;
+            Signal_Calibration = 1;
             Out1_Test_button.Enabled = false;
             Out1_Stop_button.Enabled = true;
 
@@ -502,6 +538,24 @@ namespace PMAC201HW
             // This handler selects angle mode (2) for output circuit 2, the same mode the Out1
             // angle handler selects for circuit 1.
             Signal_Calibration = 2;
+            Out2_Test_button.Enabled = false;
+            Out2_Stop_button.Enabled = true;
+
+            Out2_Ratio_button.Enabled = false;
+            Out2_Angle_button.Enabled = false;
+
+            Out2_Acqueiescent_Ratio_button.Enabled = false;
+            Out2_Acqueiescent_Angle_button.Enabled = false;
+            Out2_Modify_button.Enabled = false;
+
+            Load_dataGridView1();
+            Timer_Setup();
+        }
+
+        private void Out2_Ratio_button_Click(object sender, EventArgs e)
+        {
+            Signal_In_Out = 2;
+            Signal_Calibration = 1;
             Out2_Test_button.Enabled = false;
             Out2_Stop_button.Enabled = true;
 
@@ -669,9 +723,11 @@ namespace PMAC201HW
                 port.Read(buf, 0, n);
 
                 byte[] SendBuffer_grid_Out_1 = new byte[84];
+                // The table of the pressed button: 45022 for output circuit 1, 45106 for 2.
+                ushort Table = (ushort)(sender == Out2_Acqueiescent_Ratio_button ? 45106 : 45022);
                 // The block is read first so that the angle registers, which are not reset, are
                 // written back unchanged along with the restored gains.
-                SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), 45022, 84);
+                SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
                 port.Write(SendBuffer_grid_Out_1, 0, 8);
                 System.Threading.Thread.Sleep(SleepTime);
 
@@ -698,10 +754,10 @@ namespace PMAC201HW
                     else { Array267_2[i - 44] = Array267[i]; }
                 }
                 //编合写编号命令数据并写入
-                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45022, 44, Array267_1);
-                // These are the same 44/40 split and start addresses 45022/45066 as the output-1
+                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Array267_1);
+                // These are the same 44/40 split and start addresses (table and table + 44) as the
                 // calibration write.
-                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45066, 40, Array267_2);
+                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Array267_2);
                 if (!port.IsOpen) { port.Open(); }
                 port.Write(SendBuffer_1, 0,99);
                 System.Threading.Thread.Sleep(SleepTime);
@@ -777,9 +833,9 @@ namespace PMAC201HW
                 port.Read(buf, 0, n);
 
                 byte[] SendBuffer_grid_Out_1 = new byte[84];
-                // This restore is fixed to output circuit 1 (45022). Output circuit 2's registers
-                // at 45106 are not touched here.
-                SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), 45022, 84);
+                // The table of the pressed button: 45022 for output circuit 1, 45106 for 2.
+                ushort Table = (ushort)(sender == Out2_Acqueiescent_Angle_button ? 45106 : 45022);
+                SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
                 port.Write(SendBuffer_grid_Out_1, 0, 8);
                 System.Threading.Thread.Sleep(SleepTime);
 
@@ -806,8 +862,8 @@ namespace PMAC201HW
                     else { Array267_2[i - 44] = Array267[i]; }
                 }
                 //编合写编号命令数据并写入
-                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45022, 44, Array267_1);
-                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45066, 40, Array267_2);
+                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Array267_1);
+                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Array267_2);
                 if (!port.IsOpen) { port.Open(); }
                 port.Write(SendBuffer_1, 0, 99);
                 System.Threading.Thread.Sleep(SleepTime);

@@ -33,6 +33,7 @@ namespace PMAC201HW
             this.Clear_kWh_Max_Mass_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.DateTime_205_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.Set_Meter_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.Zero_Calibration_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.English_ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.groupBox_Comm = new System.Windows.Forms.GroupBox();
             this.label_Port = new System.Windows.Forms.Label();
@@ -102,6 +103,7 @@ namespace PMAC201HW
             this.Clear_kWh_Max_Mass_ToolStripMenuItem,
             this.DateTime_205_ToolStripMenuItem,
             this.Set_Meter_ToolStripMenuItem,
+            this.Zero_Calibration_ToolStripMenuItem,
             this.English_ToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
@@ -155,6 +157,12 @@ namespace PMAC201HW
             this.Set_Meter_ToolStripMenuItem.Name = "Set_Meter_ToolStripMenuItem";
             this.Set_Meter_ToolStripMenuItem.Text = "地址波特率";
             this.Set_Meter_ToolStripMenuItem.Click += new System.EventHandler(this.Set_Meter_ToolStripMenuItem_Click);
+            // 
+            // Zero_Calibration_ToolStripMenuItem
+            // 
+            this.Zero_Calibration_ToolStripMenuItem.Name = "Zero_Calibration_ToolStripMenuItem";
+            this.Zero_Calibration_ToolStripMenuItem.Text = "零点校准";
+            this.Zero_Calibration_ToolStripMenuItem.Click += new System.EventHandler(this.Zero_Calibration_ToolStripMenuItem_Click);
             // 
             // English_ToolStripMenuItem
             // 
@@ -332,6 +340,7 @@ namespace PMAC201HW
             this.Expand_button.TabIndex = 4;
             this.Expand_button.Text = "扩展校准";
             this.Expand_button.UseVisualStyleBackColor = true;
+            this.Expand_button.Click += new System.EventHandler(this.Expand_button_Click);
             // 
             // In_Modify_button
             // 
@@ -416,6 +425,7 @@ namespace PMAC201HW
             this.Out1_Ratio_button.TabIndex = 2;
             this.Out1_Ratio_button.Text = "比差校准";
             this.Out1_Ratio_button.UseVisualStyleBackColor = true;
+            this.Out1_Ratio_button.Click += new System.EventHandler(this.Out1_Ratio_button_Click);
             // 
             // Out1_Angle_button
             // 
@@ -501,6 +511,7 @@ namespace PMAC201HW
             this.Out2_Ratio_button.TabIndex = 2;
             this.Out2_Ratio_button.Text = "比差校准";
             this.Out2_Ratio_button.UseVisualStyleBackColor = true;
+            this.Out2_Ratio_button.Click += new System.EventHandler(this.Out2_Ratio_button_Click);
             // 
             // Out2_Angle_button
             // 
@@ -530,6 +541,7 @@ namespace PMAC201HW
             this.Out2_Acqueiescent_Ratio_button.TabIndex = 5;
             this.Out2_Acqueiescent_Ratio_button.Text = "恢复默认比差";
             this.Out2_Acqueiescent_Ratio_button.UseVisualStyleBackColor = true;
+            this.Out2_Acqueiescent_Ratio_button.Click += new System.EventHandler(this.Out1_Acqueiescent_Ratio_button_Click);
             // 
             // Out2_Acqueiescent_Angle_button
             // 
@@ -539,6 +551,7 @@ namespace PMAC201HW
             this.Out2_Acqueiescent_Angle_button.TabIndex = 6;
             this.Out2_Acqueiescent_Angle_button.Text = "恢复默认角差";
             this.Out2_Acqueiescent_Angle_button.UseVisualStyleBackColor = true;
+            this.Out2_Acqueiescent_Angle_button.Click += new System.EventHandler(this.Out1_Acqueiescent_Angle_button_Click);
             // 
             // label_DI1_State
             // 
@@ -679,6 +692,7 @@ namespace PMAC201HW
         private System.Windows.Forms.ToolStripMenuItem Clear_kWh_Max_Mass_ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem DateTime_205_ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem Set_Meter_ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem Zero_Calibration_ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem English_ToolStripMenuItem;
         private System.Windows.Forms.GroupBox groupBox_Comm;
         private System.Windows.Forms.Label label_Port;

@@ -122,6 +122,7 @@ namespace PMAC201HW
 
         private void History_MultiRate_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            new _205_Data_check_set.History_MultiRate().ShowDialog();
         }
 
         private void Clear_kWh_Max_Mass_ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -137,6 +138,22 @@ namespace PMAC201HW
         private void Set_Meter_ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             new _205_Data_check_set.Set_Meter().ShowDialog();
+        }
+
+        private void Zero_Calibration_ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (timer != null) { timer.Stop(); timer.Close(); timer.Dispose(); timer = null; }
+            Show_buttons();
+            try
+            {
+                new zero_jiaozhun().jiaozhun_0(port, Convert.ToInt32(Addr_textBox.Text));
+            }
+            catch
+            {
+                MessageBox.Show("通讯中断", "提示");
+                return;
+            }
+            MessageBox.Show("校准完成", "提示");
         }
 
         private void English_ToolStripMenuItem_Click(object sender, EventArgs e)

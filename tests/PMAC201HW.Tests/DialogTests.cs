@@ -1,3 +1,5 @@
+using System.Windows.Forms;
+using PMAC201HW._205_Data_check_set;
 using PMAC201HW.Data_checked;
 using Xunit;
 
@@ -24,6 +26,45 @@ namespace PMAC201HW.Tests
                 string[] row = (string[])Ui.Call(form, "AnalysisData", Meter.Reply(words));
                 Assert.Equal("0.1", row[0]);
                 Assert.Equal("12345678.9", row[1]);
+            }
+        }
+
+        /// <summary>
+        /// A 43507×116 record: 48 energies of rate·100000 + 10k + 5 (32-bit, low word first), then
+        /// 20 demand words rate·100 + i.
+        /// </summary>
+        static byte[] Record(int rate)
+        {
+            ushort[] w = new ushort[116];
+            for (int k = 0; k < 48; k++)
+            {
+                uint v = (uint)(rate * 100000 + 10 * k + 5);
+                w[2 * k] = (ushort)v;
+                w[2 * k + 1] = (ushort)(v >> 16);
+            }
+            for (int i = 0; i < 20; i++) { w[96 + i] = (ushort)(rate * 100 + i); }
+            return Meter.Reply(w);
+        }
+
+        [Fact]
+        public void HistoryShowsEachRateInItsColumnsOrSaysThereIsNoRecord()
+        {
+            ushort[] ct = { 1, 100, 100, 100, 200, 100, 100, 100, 100, 100, 100, 100, 100 };
+            using (History_MultiRate form = new History_MultiRate())
+            {
+                var shown = Ui.Messages(() => Ui.Call(form, "Update_Data", Record(1), Record(2), Record(3), ct));
+                Assert.Empty(shown);
+                Assert.Equal("10000.5", Ui.Get<TextBox>(form, "textBox_Ep_1").Text);
+                Assert.Equal("20000.5", Ui.Get<TextBox>(form, "textBox_Ep_17").Text);
+                Assert.Equal("30016.5", Ui.Get<TextBox>(form, "textBox_Eq_33").Text);
+                Assert.Equal("30047.5", Ui.Get<TextBox>(form, "textBox_Ep_Exp_48").Text);
+                Assert.Equal("206", Ui.Get<TextBox>(form, "textBox_MaxDemand_P_4").Text);
+
+                ushort[] none = new ushort[116];
+                for (int i = 0; i < 116; i++) { none[i] = 0x4552; }
+                byte[] empty = Meter.Reply(none);
+                shown = Ui.Messages(() => Ui.Call(form, "Update_Data", empty, empty, empty, ct));
+                Assert.Equal(new[] { "没有此条记录" }, shown);
             }
         }
     }
