@@ -7,6 +7,7 @@ namespace PMAC201HW.Tests
 {
     public class Form1Tests : IDisposable
     {
+        readonly MeterLink meter = new MeterLink();
         readonly Form1 form = new Form1();
         readonly DataGridView grid;
 
@@ -14,11 +15,14 @@ namespace PMAC201HW.Tests
         {
             form.Show();
             grid = Ui.Get<DataGridView>(form, "dataGridView1");
+            Ui.Get<ComboBox>(form, "Port_comboBox").Text = meter.Port;
+            Ui.Get<Button>(form, "Apply_button").PerformClick();
         }
 
         public void Dispose()
         {
             form.Dispose();
+            meter.Dispose();
         }
 
         void Mode(int in_out, int calibration)
@@ -26,6 +30,42 @@ namespace PMAC201HW.Tests
             Ui.Set(form, "Signal_In_Out", in_out);
             Ui.Set(form, "Signal_Calibration", calibration);
             Ui.Call(form, "Load_dataGridView1");
+        }
+
+        /// <summary>
+        /// Presses a button on its tab page; a job that starts polling has its timer stopped, so
+        /// that the test runs the polls itself.
+        /// </summary>
+        void Press(string button)
+        {
+            Button b = Ui.Get<Button>(form, button);
+            Ui.Get<TabControl>(form, "tabControl1").SelectedTab = (TabPage)b.Parent;
+            b.PerformClick();
+            System.Timers.Timer timer = Ui.Get<System.Timers.Timer>(form, "timer");
+            if (timer != null) { timer.Stop(); }
+        }
+
+        void Poll(int times)
+        {
+            for (int i = 0; i < times; i++) { Ui.Call(form, "GetData", null, null); }
+        }
+
+        [Fact]
+        public void ApplySetsTheSharedPortAddressAndWaitFromTheBaudRate()
+        {
+            Port_Addr_Information shared = new Port_Addr_Information();
+            Ui.Get<ComboBox>(form, "Baud_comboBox").Text = "4800";
+            Ui.Get<TextBox>(form, "Addr_textBox").Text = "3";
+            Ui.Get<Button>(form, "Apply_button").PerformClick();
+            Assert.Equal(new object[] { meter.Port, 4800, 3, 800 }, new object[] { shared.Port.PortName, shared.Port.BaudRate, shared.Addr, Form1.SleepTime });
+
+            Ui.Get<ComboBox>(form, "Baud_comboBox").Text = "19200";
+            Ui.Get<TextBox>(form, "Addr_textBox").Text = "x";
+            Assert.Equal(new[] { "输入数据非法" }, Ui.Messages(() => Ui.Get<Button>(form, "Apply_button").PerformClick()));
+            Assert.Equal(3, shared.Addr);
+            Ui.Get<TextBox>(form, "Addr_textBox").Text = "1";
+            Ui.Get<Button>(form, "Apply_button").PerformClick();
+            Assert.Equal(200, Form1.SleepTime);
         }
 
         [Fact]
@@ -48,16 +88,13 @@ namespace PMAC201HW.Tests
         }
 
         [Fact]
-        public void IncomingReadingsAreGradedAgainstTheirTolerances()
+        public void IncomingTestGradesTheMeterReadings()
         {
-            Mode(0, 0);
-            ushort[] w = Meter.Incoming();
-            w[0] = 22100;   // Ua 221.00 V: 0.45 % is within 0.5 %
-            w[1] = 22120;   // Ub 221.20 V: 0.55 % is not
-            w[54] = 5002;   // 50.02 Hz: 0.02 Hz is over 0.01 Hz
-            w[91] = 270;    // 27.0 ℃: 2 ℃ off is still within ±2 ℃
-            w[95] = 0x0105; // DI1, DI3 and DO1 closed
-            Ui.Call(form, "Update_Data", Meter.Reply(w));
+            meter.Write(40001, 22100, 22120);   // Ua 221.00 V: 0.45 % is within 0.5 %; Ub 221.20 V: 0.55 % is not
+            meter.Write(40055, 5002);           // 50.02 Hz: 0.02 Hz is over 0.01 Hz
+            meter.Write(40092, 270);            // 27.0 ℃: 2 ℃ off is still within ±2 ℃
+            Press("In_Test_button");
+            Poll(1);
 
             Assert.Equal(221.0f, (float)grid.Rows[0].Cells["仪表"].Value);
             Assert.Equal(0.0045f, (float)grid.Rows[0].Cells["误差"].Value, 4);
@@ -65,9 +102,56 @@ namespace PMAC201HW.Tests
             for (int i = 0; i < 20; i++) { results[i] = (string)grid.Rows[i].Cells["结果"].Value; }
             string[] expected = { "OK", "NG", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "OK", "NG", "OK", "OK", "OK" };
             Assert.Equal(expected, results);
+            // stubs/meter.txt holds 0x105: DI1, DI3 and DO1 closed
             Assert.Equal(new[] { "闭合", "断开", "闭合", "断开", "闭合", "断开" }, new[] {
                 Ui.Get<Label>(form, "DI1_State").Text, Ui.Get<Label>(form, "DI2_State").Text, Ui.Get<Label>(form, "DI3_State").Text,
                 Ui.Get<Label>(form, "DI4_State").Text, Ui.Get<Label>(form, "DO1_State").Text, Ui.Get<Label>(form, "DO2_State").Text });
+        }
+
+        [Fact]
+        public void ExpandedCalibrationScalesTheLeakageGain()
+        {
+            meter.Write(40091, 125);            // Ileak reads 125 mA against 100 mA
+            Press("Expand_button");
+            Assert.Equal(new[] { "校准完成" }, Ui.Messages(() => Poll(13)));
+            // 45017 Ileak, 45018 T, 45019 Ugn: old / (measured / reference)
+            Assert.Equal(new ushort[] { 800, 1000, 1000 }, meter.Read(45017, 3));
+            Assert.True(Ui.Get<Button>(form, "Expand_button").Enabled);
+        }
+
+        [Fact]
+        public void OutgoingRatioCalibrationScalesCircuit22Only()
+        {
+            meter.Write(41285, 550);            // circuit 22 reads 5.50 A against 5 A
+            Press("Out2_Ratio_button");
+            Assert.Equal(new[] { "校准完成" }, Ui.Messages(() => Poll(13)));
+            Assert.Equal(new ushort[] { 22472, 38800, 25000, 0, 24720 }, meter.Read(45106, 5));
+        }
+
+        [Fact]
+        public void Out2RestoreResetsGainsAndKeepsAnglePairs()
+        {
+            meter.Write(45022, 9);
+            meter.Write(45106, 1, 2, 3, 4);
+            meter.Write(45186, 5, 6, 7, 8);     // circuit 42, in the second write
+            Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 2;
+            Assert.Equal(new[] { "系数已恢复默认" }, Ui.Messages(() => Ui.Get<Button>(form, "Out2_Acqueiescent_Ratio_button").PerformClick()));
+            Assert.Equal(new ushort[] { 24720, 38800, 3, 4 }, meter.Read(45106, 4));
+            Assert.Equal(new ushort[] { 24720, 38800, 7, 8 }, meter.Read(45186, 4));
+            Assert.Equal(new ushort[] { 9 }, meter.Read(45022, 1));
+        }
+
+        [Fact]
+        public void ZeroCalibrationCopiesTheResultsIntoTheTables()
+        {
+            ushort[] results = new ushort[50];
+            for (int i = 0; i < 50; i++) { results[i] = (ushort)(1000 + i); }
+            meter.Write(45194, results);
+            ToolStripMenuItem item = Ui.Get<ToolStripMenuItem>(form, "Zero_Calibration_ToolStripMenuItem");
+            Assert.Equal(new[] { "校准完成" }, Ui.Messages(() => item.PerformClick()));
+            Assert.Equal(new ushort[] { 1000, 1001 }, new[] { meter.Read(45002, 1)[0], meter.Read(45004, 1)[0] });
+            Assert.Equal(new ushort[] { 1008, 1018, 1029, 1049 }, new[] {
+                meter.Read(45024, 1)[0], meter.Read(45064, 1)[0], meter.Read(45108, 1)[0], meter.Read(45188, 1)[0] });
         }
     }
 }
