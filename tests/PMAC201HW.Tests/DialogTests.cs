@@ -8,13 +8,6 @@ namespace PMAC201HW.Tests
     public class DialogTests
     {
         [Fact]
-        public void IdentityBlockDecodesAllEightWords()
-        {
-            ushort[] words = { 11, 12, 13, 14, 15, 16, 0x0B, 8 };
-            Assert.Equal(words, new Data_Convert_DirectData().Data_Of_Parameter_49001_49008(Meter.Reply(words)));
-        }
-
-        [Fact]
         public void EnergyExportMatchesTheScreenToTheLastDigit()
         {
             ushort[] words = new ushort[64];

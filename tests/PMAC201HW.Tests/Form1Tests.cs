@@ -153,5 +153,110 @@ namespace PMAC201HW.Tests
             Assert.Equal(new ushort[] { 1008, 1018, 1029, 1049 }, new[] {
                 meter.Read(45024, 1)[0], meter.Read(45064, 1)[0], meter.Read(45108, 1)[0], meter.Read(45188, 1)[0] });
         }
+
+        [Fact]
+        public void IncomingRatioCalibrationScalesEachGain()
+        {
+            meter.Write(40001, 22110);          // Ua reads 221.10 V against 220 V
+            meter.Write(40028, 11550);          // Pa reads 1155.0 W against 1100 W
+            Press("In_Ratio_button");
+            Assert.Equal(new[] { "校准完成" }, Ui.Messages(() => Poll(13)));
+            // new = old / (measured / reference): 40250 / 1.005 and 27150 / 1.05
+            Assert.Equal(new ushort[] { 40049, 40250, 40250, 21640, 21640, 21640, 21640, 25857, 27150, 27150 }, meter.Read(45001, 10));
+        }
+
+        [Fact]
+        public void IncomingAngleCalibrationWritesTheCorrectionPairs()
+        {
+            meter.Write(40028, 10780);          // Pa reads 1078.0 W at 220 V and 5 A: phase A lags
+            Press("In_Angle_button");
+            Assert.Equal(new[] { "校准完成" }, Ui.Messages(() => Poll(13)));
+            // Each pair is (Ps + jQs) / (P + jQ) × 25000 as signed words: A about 24500 − j4975,
+            // B about 25000 + j0.
+            ushort[] pairs = meter.Read(45011, 4);
+            Assert.InRange(pairs[0], 24490, 24510);
+            Assert.InRange((short)pairs[1], -4985, -4965);
+            Assert.InRange(pairs[2], 24990, 25000);
+            Assert.InRange((short)pairs[3], -10, 0);
+        }
+
+        [Fact]
+        public void IncomingRestoreWritesTheDefaults()
+        {
+            meter.Write(45001, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16);
+            Assert.Equal(new[] { "系数已恢复默认", "系数已恢复默认" }, Ui.Messages(() =>
+            {
+                Ui.Get<Button>(form, "In_Acquiescent_Ratio_button").PerformClick();
+                Ui.Get<Button>(form, "In_Acquiescent_Angle_button").PerformClick();
+            }));
+            Assert.Equal(new ushort[] { 40250, 40250, 40250, 21640, 21640, 21640, 21640, 27150, 27150, 27150, 25000, 0, 25000, 0, 25000, 0 },
+                meter.Read(45001, 16));
+        }
+
+        [Fact]
+        public void OutgoingTestGradesEachCircuit()
+        {
+            meter.Write(41201, 510);            // circuit 1 reads 5.10 A: 2 % over 0.5 %
+            Press("Out1_Test_button");
+            Poll(1);
+            Assert.Equal(new object[] { 5.1f, "NG", 5f, "OK", 1100f, "OK" }, new[] {
+                grid.Rows[0].Cells["仪表"].Value, grid.Rows[0].Cells["结果"].Value, grid.Rows[1].Cells["仪表"].Value,
+                grid.Rows[1].Cells["结果"].Value, grid.Rows[21].Cells["仪表"].Value, grid.Rows[21].Cells["结果"].Value });
+        }
+
+        [Fact]
+        public void ReferenceValuesComeFromTheModifyDialog()
+        {
+            Action<Form> enter = delegate (Form dialog)
+            {
+                TextBox[] boxes = Ui.Get<TextBox[]>(dialog, "value_textBox");
+                boxes[0].Text = dialog is In_Calibration_Parameters ? "230" : "4";
+                Ui.Call(dialog, "OK_button_Click", null, EventArgs.Empty);
+            };
+            try
+            {
+                Assert.Empty(Ui.Messages(() => Ui.Get<Button>(form, "In_Modify_button").PerformClick(), DialogResult.OK, enter));
+                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Assert.Empty(Ui.Messages(() => Ui.Get<Button>(form, "Out1_Modify_button").PerformClick(), DialogResult.OK, enter));
+                Mode(0, 0);
+                Assert.Equal(new object[] { 230f, 1150f }, new[] { grid.Rows[0].Cells["标准"].Value, grid.Rows[7].Cells["标准"].Value });
+                Mode(1, 0);
+                Assert.Equal(new object[] { 4f, 920f }, new[] { grid.Rows[0].Cells["标准"].Value, grid.Rows[21].Cells["标准"].Value });
+
+                using (In_Calibration_Parameters dialog = new In_Calibration_Parameters())
+                {
+                    dialog.Show();
+                    Ui.Get<TextBox[]>(dialog, "value_textBox")[1].Text = "abc";
+                    Assert.Equal(new[] { "输入数据非法" }, Ui.Messages(() => Ui.Call(dialog, "OK_button_Click", null, EventArgs.Empty)));
+                }
+                Assert.Equal(220f, In_Calibration_Parameters.calibration_Ub_valueData);
+            }
+            finally
+            {
+                In_Calibration_Parameters.calibration_Ua_valueData = 220;
+                Out_Calibration_Parameters.calibration_I_valueData = 5;
+            }
+        }
+
+        [Fact]
+        public void EnglishSwitchesTheDialogTexts()
+        {
+            try
+            {
+                Ui.Get<ToolStripMenuItem>(form, "English_ToolStripMenuItem").PerformClick();
+                Assert.False(Form1.Is_Chinese);
+                using (_205_Data_check_set.Set_Meter dialog = new _205_Data_check_set.Set_Meter())
+                {
+                    dialog.Show();
+                    Assert.Equal("Parameter Settings", dialog.Text);
+                }
+                Ui.Get<ToolStripMenuItem>(form, "English_ToolStripMenuItem").PerformClick();
+                Assert.True(Form1.Is_Chinese);
+            }
+            finally
+            {
+                Form1.Is_Chinese = true;
+            }
+        }
     }
 }

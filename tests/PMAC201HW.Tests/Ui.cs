@@ -31,11 +31,13 @@ namespace PMAC201HW.Tests
         }
 
         /// <summary>
-        /// Runs the action; every message box it opens is closed at once and its text returned.
+        /// Runs the action; every message box it opens is answered at once and its text returned.
+        /// Another modal dialog it opens is handed once to dialog.
         /// </summary>
-        public static List<string> Messages(Action action)
+        public static List<string> Messages(Action action, DialogResult answer = DialogResult.OK, Action<Form> dialog = null)
         {
             List<string> shown = new List<string>();
+            List<Form> handled = new List<Form>();
             Timer closer = new Timer { Interval = 20 };
             closer.Tick += delegate
             {
@@ -44,7 +46,12 @@ namespace PMAC201HW.Tests
                     if (f.GetType().Name == "MessageBoxForm")
                     {
                         shown.Add(Get<string>(f, "msgbox_text"));
-                        f.Close();
+                        f.DialogResult = answer;
+                    }
+                    else if (dialog != null && f.Modal && !handled.Contains(f))
+                    {
+                        handled.Add(f);
+                        dialog(f);
                     }
                 }
             };
