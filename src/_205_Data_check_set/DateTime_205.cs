@@ -10,7 +10,7 @@ using System.Windows.Forms;
 namespace PMAC201HW._205_Data_check_set
 {
 	/// <summary>
-	/// This dialog reads the meter clock through the shared port and address from Port_Infor, shows
+	/// This dialog reads the meter clock through the shared port and address from Port_Addr_Information, shows
 	/// it, and writes a new date and time that the operator enters.
 	/// </summary>
 	public class DateTime_205 : Form

@@ -244,7 +244,7 @@ namespace PMAC201HW._205_Data_check_set
                 port.Read(buffer, 0, n_bytesread);
 
                 Get_RW_Command Order = new Get_RW_Command();
-                // Both requests go to the address taken from Port_Infor when the form loaded, not
+                // Both requests go to the address taken from Port_Addr_Information when the form loaded, not
                 // to the address typed in the text box.
                 byte[] Read_Order_Addr_Baut = Order.GetReadCommand(addr, 45004, 2);
                 port.Write(Read_Order_Addr_Baut, 0, 8);//输入参数
