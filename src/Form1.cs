@@ -190,9 +190,9 @@ namespace PMAC201HW
                 Ib_Standard = In_Calibration_Parameters.calibration_Ib_valueData * factor_I;
                 Ic_Standard = In_Calibration_Parameters.calibration_Ic_valueData * factor_I;
                 In_Standard = In_Calibration_Parameters.calibration_In_valueData * factor_I;
-                Pa_Standard = Ua_Standard * Ia_Standard * factor_U * factor_I * factor_Pf;
-                Pb_Standard = Ub_Standard * Ib_Standard * factor_U * factor_I * factor_Pf;
-                Pc_Standard = Uc_Standard * Ic_Standard * factor_U * factor_I * factor_Pf;
+                Pa_Standard = Ua_Standard * Ia_Standard * factor_Pf;
+                Pb_Standard = Ub_Standard * Ib_Standard * factor_Pf;
+                Pc_Standard = Uc_Standard * Ic_Standard * factor_Pf;
                 // Reactive power takes sin φ from the power factor as sqrt(1 − pf²). For example,
                 // U = 220, I = 5 and pf = 0.5 give sqrt(0.75) ≈ 0.866, so Q ≈ 952.6 Var. If
                 // |factor_Pf| is above 1, Math.Sqrt gets a negative value and returns NaN.

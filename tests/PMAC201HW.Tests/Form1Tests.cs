@@ -78,6 +78,10 @@ namespace PMAC201HW.Tests
             Assert.Equal(1100f, dt.Rows[7]["标准"]);
             Mode(0, 1);
             Assert.Equal(17, grid.Rows.Count);
+            // factor_I scales the current, and the active power through it, once
+            Ui.Set(form, "factor_I", 2f);
+            Mode(0, 1);
+            Assert.Equal(new object[] { 10f, 2200f }, new[] { dt.Rows[3]["标准"], dt.Rows[7]["标准"] });
             Mode(0, 3);
             Assert.Equal(new object[] { 1, "零地电压", 10f }, new[] { dt.Rows[0][0], dt.Rows[0][1], dt.Rows[0][2] });
             Assert.Equal(3, grid.Rows.Count);
