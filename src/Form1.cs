@@ -146,7 +146,11 @@ namespace PMAC201HW
             Show_buttons();
             try
             {
-                new zero_jiaozhun().jiaozhun_0(port, Convert.ToInt32(Addr_textBox.Text));
+                if (!new zero_jiaozhun().jiaozhun_0(port, Convert.ToInt32(Addr_textBox.Text)))
+                {
+                    MessageBox.Show("通讯中断", "提示");
+                    return;
+                }
             }
             catch
             {

@@ -10,7 +10,8 @@ namespace PMAC201HW
         /// </summary>
         /// <param name="port"></param>
         /// <param name="addr"></param>
-        public void jiaozhun_0(SerialPort port, int addr)
+        /// <returns>false when the meter did not finish or a reply did not fully arrive</returns>
+        public bool jiaozhun_0(SerialPort port, int addr)
         {
             ushort[] DATA ={201, 135, 246, 0 };
             // Whatever is already waiting in the receive buffer is read and thrown away first.
@@ -35,21 +36,20 @@ namespace PMAC201HW
 
             int i;
             // Polls register 42264 up to 10 times, about 200 ms apart, and stops once it reads 1.
-            // If the flag never reaches 1, the loop simply ends and the results are read and
-            // written anyway.
+            // If the flag never reaches 1, nothing is read or written.
             for (i = 0; i < 10; i++)
             {
                 if (port.IsOpen == false) { port.Open(); };
                 byte[] DATA_2 = READ_COMMAND.GetReadCommand(addr, 42264, 1);
                 port.Write(DATA_2, 0, 8);
-                // Each reply is taken as whatever has arrived after a fixed sleep. A slower device
-                // leaves a short buffer, and indexing inputStr1[3] and [4] on an empty or short
-                // reply throws IndexOutOfRangeException.
+                // Each reply is taken as whatever has arrived after a fixed sleep. A reply shorter
+                // than its 7 bytes counts as not done yet.
                 System.Threading.Thread.Sleep(200);
                 int count2 = port.BytesToRead;
                 Byte[] inputStr1 = new Byte[count2];
                 port.Read(inputStr1, 0, count2);
                 port.Close();
+                if (count2 < 7) { continue; }
                 // Register values in every reply start at byte 3 and are big-endian, so register k
                 // sits at bytes 3 + 2k and 4 + 2k. For example, bytes 0x01 and 0x2C give 0x01 ×
                 // 256 + 0x2C = 300.
@@ -59,6 +59,7 @@ namespace PMAC201HW
                     break;
                 }
             }
+            if (i == 10) { return false; }
 
             if (port.IsOpen == false) { port.Open(); };
             byte[] DATA_3 = READ_COMMAND.GetReadCommand(addr, 45194, 50);
@@ -66,10 +67,9 @@ namespace PMAC201HW
             port.Write(DATA_3, 0, 8);
             System.Threading.Thread.Sleep(200);
             int count3 = port.BytesToRead;
-            // Only a completely empty reply is caught. 50 registers need at least 103 bytes
-            // (indices up to 102), so any partial reply throws on the lines below instead of
-            // returning.
-            if (count3 == 0) { return; }
+            // 50 registers make a 105-byte reply; an empty or partial one returns before any
+            // write.
+            if (count3 < 105) { return false; }
             Byte[] inputStr2 = new Byte[count3];
             port.Read(inputStr2, 0, count3);
             port.Close();
@@ -128,13 +128,13 @@ namespace PMAC201HW
             ushort data50 = (ushort)(inputStr2[101] * (0x100) + inputStr2[102]);
             if (port.IsOpen == false) { port.Open(); };
             // Table 45001 is read in full so it can be written back in one block with only the
-            // calibration slots replaced. A reply needs at least 41 bytes. The wait is longer here
+            // calibration slots replaced. A reply is 43 bytes. The wait is longer here
             // than for the other reads.
             byte[] DATA_9 = READ_COMMAND.GetReadCommand(addr, 45001, 19);
             port.Write(DATA_9, 0, 8);
             System.Threading.Thread.Sleep(500);
             int count9 = port.BytesToRead;
-            if (count9 == 0) { return; }
+            if (count9 < 43) { return false; }
             Byte[] inputStr8 = new Byte[count9];
             port.Read(inputStr8, 0, count9);
             port.Close();
@@ -203,12 +203,12 @@ namespace PMAC201HW
             if (port.IsOpen == false) { port.Open(); };
             // 84 registers from 45022 cover registers 45022 through 45105. They are split into a
             // 40-register write at 45022 and a 44-register write at 45062 (45022 + 40 = 45062). A
-            // reply needs at least 171 bytes, and only the empty case returns early.
+            // reply is 173 bytes, and an empty or shorter one returns early.
             byte[] DATA_12 = READ_COMMAND.GetReadCommand(addr, 45022, 84);
             port.Write(DATA_12, 0, 8);
             System.Threading.Thread.Sleep(250);
             int count10 = port.BytesToRead;
-            if (count10 == 0) { return; }
+            if (count10 < 173) { return false; }
             Byte[] inputStr9 = new Byte[count10];
             port.Read(inputStr9, 0, count10);
             port.Close();
@@ -394,12 +394,12 @@ namespace PMAC201HW
             if (port.IsOpen == false) { port.Open(); };
             // The second table at 45106 is read, merged and written exactly like the one at 45022.
             // Here too the 84 registers are split into 40 at 45106 and 44 at 45146 (45106 + 40 =
-            // 45146), and a reply needs at least 171 bytes.
+            // 45146), and a reply is 173 bytes.
             byte[] DATA_17 = READ_COMMAND.GetReadCommand(addr, 45106, 84);
             port.Write(DATA_17, 0, 8);
             System.Threading.Thread.Sleep(250);
             int count11 = port.BytesToRead;
-            if (count11 == 0) { return; }
+            if (count11 < 173) { return false; }
             Byte[] inputStr10 = new Byte[count11];
             port.Read(inputStr10, 0, count11);
             port.Close();
@@ -567,14 +567,14 @@ namespace PMAC201HW
             System.Threading.Thread.Sleep(200);
             port.Close();
             if (port.IsOpen == false) { port.Open(); };
-            // This is the last step. If any earlier reply came back empty, the method returned
+            // This is the last step. If any earlier reply came back short, the method returned
             // before reaching this point, and every table write made before that point stays on
             // the device.
             byte[] DATA_21 = READ_COMMAND.GetWriteCommand_with_code(addr, 45146, 44, DATA_19);
             port.Write(DATA_21, 0, 99);
             System.Threading.Thread.Sleep(200);
             port.Close();
-
+            return true;
         }
     }
 

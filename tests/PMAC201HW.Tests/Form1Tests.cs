@@ -152,6 +152,9 @@ namespace PMAC201HW.Tests
             for (int i = 0; i < 50; i++) { results[i] = (ushort)(1000 + i); }
             meter.Write(45194, results);
             ToolStripMenuItem item = Ui.Get<ToolStripMenuItem>(form, "Zero_Calibration_ToolStripMenuItem");
+            // A meter that has not finished (42264 stays 0) gets none of the results.
+            meter.Holding(42264, 0, () => Assert.Equal(new[] { "通讯中断" }, Ui.Messages(() => item.PerformClick())));
+            Assert.Equal(new ushort[] { 40250, 40250 }, meter.Read(45002, 2));
             Assert.Equal(new[] { "校准完成" }, Ui.Messages(() => item.PerformClick()));
             Assert.Equal(new ushort[] { 1000, 1001 }, new[] { meter.Read(45002, 1)[0], meter.Read(45004, 1)[0] });
             Assert.Equal(new ushort[] { 1008, 1018, 1029, 1049 }, new[] {

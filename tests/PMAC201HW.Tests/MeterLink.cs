@@ -64,6 +64,24 @@ namespace PMAC201HW.Tests
         }
 
         /// <summary>
+        /// Runs job while a second opening of the port writes value to the register every 50 ms,
+        /// as a meter that keeps it there would; the replies are left unread.
+        /// </summary>
+        public void Holding(ushort register, ushort value, Action job)
+        {
+            using (SerialPort side = new SerialPort(Port, 19200))
+            {
+                side.Open();
+                byte[] frame = new Get_RW_Command().GetWriteCommand(1, register, 1, new[] { value });
+                bool done = false;
+                Thread writer = new Thread(() => { while (!done) { side.Write(frame, 0, frame.Length); Thread.Sleep(50); } });
+                writer.Start();
+                try { job(); }
+                finally { done = true; writer.Join(); }
+            }
+        }
+
+        /// <summary>
         /// Points the program's shared port and address (Port_Addr_Information) at the stand-in.
         /// </summary>
         public void Share()
