@@ -79,6 +79,7 @@ namespace PMAC201HW
 
                     MessageBox.Show("通讯中断", "提示");
                     this.Show_buttons();
+                    port.Close();
                     return;
                 }
                 byte[] comandreplyByte = new byte[buffer2_num];
@@ -101,6 +102,7 @@ namespace PMAC201HW
 
                 MessageBox.Show("通信中断", "提示");
                 this.Show_buttons();
+                port.Close();
                 return;
             }
         }

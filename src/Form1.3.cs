@@ -181,6 +181,7 @@ namespace PMAC201HW
                         }
                         MessageBox.Show("通讯中断", "提示");
                         Show_buttons();
+                        port.Close();
                         return;
                     }
                     byte[] Receive_grid = new byte[nn];
@@ -593,10 +594,11 @@ namespace PMAC201HW
                 System.Threading.Thread.Sleep(SleepTime);
 
                 int nn = port.BytesToRead;
-                // On this return the port stays open and Show_buttons is not called.
                 if (nn == 0)//设备中断
                 {
                     MessageBox.Show("通讯中断","提示");
+                    Show_buttons();
+                    port.Close();
                     return;
                 }
                 port.Close();
@@ -636,6 +638,8 @@ namespace PMAC201HW
                 if (nn == 0)//设备中断
                 {
                     MessageBox.Show("通讯中断","提示");
+                    Show_buttons();
+                    port.Close();
                     return;
                 }
                 
@@ -768,6 +772,8 @@ namespace PMAC201HW
                 if (nn_1 == 0)//设备中断
                 {
                     MessageBox.Show("通讯中断","提示");
+                    Show_buttons();
+                    port.Close();
                     return;
                 }
                 port.Write(SendBuffer_2, 0, 91);
@@ -777,6 +783,8 @@ namespace PMAC201HW
                 if (nn_2 == 0)//设备中断
                 {
                     MessageBox.Show("通讯中断","提示");
+                    Show_buttons();
+                    port.Close();
                     return;
                 }
 
@@ -872,6 +880,8 @@ namespace PMAC201HW
                 if (nn_1 == 0)//设备中断
                 {
                     MessageBox.Show("通讯中断","提示");
+                    Show_buttons();
+                    port.Close();
                     return;
                 }
                 port.Write(SendBuffer_2, 0, 91);
@@ -881,6 +891,8 @@ namespace PMAC201HW
                 if (nn_2 == 0)//设备中断
                 {
                     MessageBox.Show("通讯中断","提示");
+                    Show_buttons();
+                    port.Close();
                     return;
                 }
 
