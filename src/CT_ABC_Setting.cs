@@ -912,15 +912,29 @@ namespace PMAC201HW
             // accepted".
             try
             {
+                // A line with no phase checked (CT1 and CT2 clear them all) is refused, so it is
+                // never written with a phase it was not given.
+                foreach (GroupBox line in new GroupBox[] { groupBox1, groupBox2, groupBox3, groupBox4, groupBox5, groupBox6, groupBox7,
+                    groupBox8, groupBox9, groupBox10, groupBox11, groupBox12, groupBox13, groupBox14,
+                    groupBox15, groupBox16, groupBox17, groupBox18, groupBox19, groupBox20, groupBox21 })
+                {
+                    bool chosen = false;
+                    foreach (RadioButton phase in line.Controls) { chosen = chosen || phase.Checked; }
+                    if (!chosen)
+                    {
+                        MessageBox.Show("输入数据非法", "提示");
+                        return false;
+                    }
+                }
+
                 //  用于存储设置值
                 //  1) 计算出待发送数值
                 ushort[] ToSend_TMP = new ushort[7];
                 //  2) 每组三路出线的相序值
                 ushort[] Convert_TMP = new ushort[3];
 
-                // Convert_TMP is reused for every group and is not cleared between groups. A line
-                // with no phase button checked therefore takes the value left by the same position
-                // in the previous group, or 0 (phase A) in the first group.
+                // Convert_TMP is reused for every group and is not cleared between groups; that is
+                // safe because every line has a phase checked here.
                 if (radioButton_Num1_A.Checked)
                 {
                     Convert_TMP[0] = 0;
@@ -1257,10 +1271,10 @@ namespace PMAC201HW
                 //  读装置返回值
                 int num = PAI.Port.BytesToRead;
                 // Zero bytes after SleepTime is treated as no answer. In that case the method
-                // returns false before Close, so the port stays open for the next exchange to
-                // reuse.
+                // closes the port and returns false.
                 if (num == 0)
                 {
+                    PAI.Port.Close();
                     MessageBox.Show("通讯中断", "提示");
                     return false;
                 }

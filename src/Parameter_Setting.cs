@@ -22,6 +22,9 @@ namespace PMAC201HW
         string[] enable_forbid = new string[] { "禁止", "允许" };
         bool MeterTime_Read_Or_Stop = false;
         bool Is_Moren_button = false;
+        // The 13 words at 42001 as Read last found them; Set writes them back with the address
+        // and baud rate from the form, so the words this form does not show are kept.
+        ushort[] Read_xishu_1 = new ushort[13];
         System.Timers.Timer meter_timer;
 
         public Parameter_Setting()
@@ -216,6 +219,7 @@ namespace PMAC201HW
                 // unchanged.
                 if (UFD5 == 0)
                 {
+                    PAI.Port.Close();
                     MessageBox.Show("通讯中断", "提示");
                     return;
                 }
@@ -228,11 +232,15 @@ namespace PMAC201HW
 
                 ushort[] Parameter_49001_49008 = DCDD.Data_Of_Parameter_49001_49008(UFD4);
                 ushort[] Parameter_45004_45005 = DCDD.Data_Of_Parameter_45004_45005(UFD6);
+                for (int i = 0; i < 13; i++)
+                {
+                    Read_xishu_1[i] = (ushort)(UFD6[3 + 2 * i] << 8 | UFD6[4 + 2 * i]);
+                }
 
                 // Identity and serial number are each two registers, low word first, joined into
                 // one 32-bit value.
-                Identification_textBox.Text = ((Parameter_49001_49008[1] << 16) + Parameter_49001_49008[0]).ToString();
-                SeriesNumber_textBox.Text = ((Parameter_49001_49008[3] << 16) + Parameter_49001_49008[2]).ToString();
+                Identification_textBox.Text = (((uint)Parameter_49001_49008[1] << 16) + Parameter_49001_49008[0]).ToString();
+                SeriesNumber_textBox.Text = (((uint)Parameter_49001_49008[3] << 16) + Parameter_49001_49008[2]).ToString();
                 Hardware_textBox.Text = Parameter_49001_49008[4].ToString();
                 Software_textBox.Text = Parameter_49001_49008[5].ToString();
 
@@ -316,7 +324,7 @@ namespace PMAC201HW
 
         private bool Set()
         {
-            ushort[] xishu_1 = new ushort[13];
+            ushort[] xishu_1 = (ushort[])Read_xishu_1.Clone();
             ushort[] xishu_2 = new ushort[8];
 
             try
@@ -443,6 +451,7 @@ namespace PMAC201HW
                 // content is not checked.
                 if (UFD4 == 0)
                 {
+                    PAI.Port.Close();
                     MessageBox.Show("通讯中断", "提示");
                     return false;
                 }
@@ -475,10 +484,10 @@ namespace PMAC201HW
             if (Set())
             {
                 Read();
-                // This flag is reset only on success; if Set failed before its reset, the next Set
-                // would still send defaults.
-                Is_Moren_button = false;
             }
+            // Reset here as well, since Set may fail before its own reset; the next Set then
+            // sends the form values.
+            Is_Moren_button = false;
         }     //出厂默认值，需要重启仪表
 
         /// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.IO.Ports;
 using System.Windows.Forms;
 using PMAC201HW._205_Data_check_set;
 using PMAC201HW.Data_checked;
@@ -45,6 +46,16 @@ namespace PMAC201HW.Tests
                     Text(form, "Identification_textBox"), Text(form, "SeriesNumber_textBox"), Text(form, "Hardware_textBox"), Text(form, "Software_textBox") });
                 Assert.Equal("东八区", Text(form, "TimeZone_comboBox"));
                 Assert.Equal(1, Ui.Get<ComboBox>(form, "DI_comboBox").SelectedIndex);
+                // Set keeps the 42001 words that the form does not show
+                ushort[] words = meter.Read(42001, 13);
+                Assert.Empty(Ui.Messages(() => Press(form, "button_Set")));
+                Assert.Equal(words, meter.Read(42001, 13));
+                // defaults pressed while the port cannot open: the next Set still writes the form
+                new Port_Addr_Information { Port = new SerialPort(meter.Port + ".gone", 19200), Addr = 1 };
+                Assert.Equal(new[] { "通讯中断" }, Ui.Messages(() => Press(form, "button_Acquiescent")));
+                meter.Share();
+                Assert.Empty(Ui.Messages(() => Press(form, "button_Set")));
+                Assert.Equal(new ushort[] { 4660, 1 }, meter.Read(42240, 2));
             }
         }
 
@@ -57,6 +68,12 @@ namespace PMAC201HW.Tests
                 Assert.Empty(Ui.Messages(() => Press(form, "button_Read")));
                 Assert.True(Ui.Get<RadioButton>(form, "radioButton_Num1_A").Checked);
                 Assert.True(Ui.Get<RadioButton>(form, "radioButton_Num2_B").Checked);
+                // CT2 clears every line; with only line 22 given a phase, Set is refused
+                ushort[] phases = meter.Read(42223, 7);
+                Press(form, "button_CT2");
+                Ui.Get<RadioButton>(form, "radioButton_Num1_C").Checked = true;
+                Assert.Equal(new[] { "输入数据非法" }, Ui.Messages(() => Press(form, "button_Set")));
+                Assert.Equal(phases, meter.Read(42223, 7));
             }
         }
 
@@ -70,6 +87,10 @@ namespace PMAC201HW.Tests
                 Assert.True(Ui.Get<RadioButton>(form, "radioButton1_25").Checked);
                 Assert.True(Ui.Get<RadioButton>(form, "radioButton4_200").Checked);
                 Assert.True(Ui.Get<RadioButton>(form, "radioButton7_12000").Checked);
+                // CT1 clears every group; Set is then refused rather than writing 25A
+                Press(form, "button_CT1");
+                Assert.Equal(new[] { "输入数据非法" }, Ui.Messages(() => Press(form, "button_Set")));
+                Assert.Equal(new ushort[] { 0, 1, 2, 3, 4, 5, 6 }, meter.Read(42202, 7));
             }
         }
 
