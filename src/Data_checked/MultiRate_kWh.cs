@@ -165,6 +165,7 @@ namespace PMAC201HW.Data_checked
             }
             catch
             {
+	            PI.Port.Close();
 	            if (Form1.Is_Chinese)
 	            {
 		            MessageBox.Show("通讯中断");
@@ -286,6 +287,7 @@ namespace PMAC201HW.Data_checked
             }
             catch
             {
+	            PI.Port.Close();
 	            if (Form1.Is_Chinese)
 	            {
 		            MessageBox.Show("通讯中断");
@@ -400,6 +402,7 @@ namespace PMAC201HW.Data_checked
 			}
             catch
             {
+	            PI.Port.Close();
 	            if (Form1.Is_Chinese)
 	            {
 		            MessageBox.Show("通讯中断");

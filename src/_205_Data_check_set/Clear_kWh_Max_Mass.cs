@@ -370,9 +370,8 @@ namespace PMAC201HW._205_Data_check_set
                     {
                         PI.Port.Open();//如果端口没打开则打开端口
                     }
-                    // This write sends the first 13 bytes of the command, so the built command
-                    // must be at least 13 bytes long.
-                    PI.Port.Write(WriteCmdBytes1, 0, 13);
+                    // One register gives an 11-byte command, as for the other clear buttons.
+                    PI.Port.Write(WriteCmdBytes1, 0, 11);
                     Thread.Sleep(Form1.SleepTime);
                     int WbytesRead = PI.Port.BytesToRead;
                     if (WbytesRead == 0)

@@ -459,11 +459,13 @@ namespace PMAC201HW._205_Data_check_set
 				// The byte counts 21 here and 8 in Meter_Timer are fixed to frames for six
 				// registers. If the register count changes, these lengths must change with it.
 				this.port.Write(array3, 0, 21);
-				// The wait is a fixed 200 ms whatever the baud rate; sleeptime is not used here.
-				// Any bytes at all count as success, since the reply content is never checked.
-				Thread.Sleep(200);
+				// The wait follows the baud rate, as sleeptime does for the polling. A reply whose
+				// function code is not 16 is the meter's exception reply: the write was refused.
+				Thread.Sleep(this.sleeptime);
 				int bytesToRead2 = this.port.BytesToRead;
-				if (bytesToRead2 == 0)
+				byte[] array4 = new byte[bytesToRead2];
+				this.port.Read(array4, 0, bytesToRead2);
+				if (bytesToRead2 == 0 || array4[1] != 16)
 				{
 					if (Form1.Is_Chinese)
 					{
@@ -553,18 +555,20 @@ namespace PMAC201HW._205_Data_check_set
             // Call this only on a freshly created timer. Calling it again on the same timer would
             // add a second Elapsed handler.
             meter_timer.Elapsed += new ElapsedEventHandler(Meter_Timer);
-            meter_timer.Interval = 500.0;
+            // Each tick waits sleeptime, so ticks come 300 ms after that: 500 ms at 19200 and
+            // above, and they never queue up on the form's thread.
+            meter_timer.Interval = 300.0 + this.sleeptime;
             meter_timer.AutoReset = true;
             meter_timer.Enabled = true;
             // Setting SynchronizingObject raises Elapsed on the form's thread, so Meter_Timer can
-            // set labels directly. Its 200 ms sleep also blocks the UI each tick.
+            // set labels directly. Its sleeptime wait also blocks the UI each tick.
             meter_timer.SynchronizingObject = this;
         }
 
 		/// <summary>
-		/// Runs every 500 ms while polling is on. If the reply is shorter than 15 bytes, indexing
-		/// it throws. That lands in the catch below and is treated as a communication error, which
-		/// also ends polling.
+		/// Runs every sleeptime + 300 ms (500 ms at 19200) while polling is on. If the reply is
+		/// shorter than 15 bytes, indexing it throws. That lands in the catch below and is treated
+		/// as a communication error, which also ends polling.
 		/// </summary>
 		private void Meter_Timer(object source, ElapsedEventArgs e)
 		{
@@ -584,7 +588,7 @@ namespace PMAC201HW._205_Data_check_set
 					this.port.Open();
 				}
 				this.port.Write(array, 0, 8);
-				Thread.Sleep(200);
+				Thread.Sleep(this.sleeptime);
 				int bytesToRead2 = this.port.BytesToRead;
 				byte[] array2 = new byte[bytesToRead2];
 				this.port.Read(array2, 0, bytesToRead2);

@@ -53,6 +53,7 @@ namespace PMAC201HW._205_Data_check_set
             }
             catch
             {
+                PI.Port.Close();//关闭串口
                 if (Form1.Is_Chinese)
                 {
                     MessageBox.Show("通讯中断");
@@ -209,9 +210,8 @@ namespace PMAC201HW._205_Data_check_set
                             }
                             else
                             {
-                                // The result is never null when it comes from PrepareHisData as
-                                // shown, so this branch does not run. Failures there return the
-                                // partial list, which is then written.
+                                // PrepareHisData returns null when a read fails, after its own
+                                // message; nothing is written then.
                                 if (Result == null)
                                 {
                                     progressBar1.Value = Restore_Days * 4 + 10;
@@ -389,6 +389,7 @@ namespace PMAC201HW._205_Data_check_set
                     }
                     catch
                     {
+                        PI.Port.Close();//关闭串口
                         if (Form1.Is_Chinese)
                         {
                             MessageBox.Show("通讯中断");
@@ -397,9 +398,9 @@ namespace PMAC201HW._205_Data_check_set
                         {
                             MessageBox.Show("Communication Error");
                         }
-                        // On failure, the rows read so far are returned. The caller then writes
-                        // them as a successful export.
-                        return Results;
+                        // On failure no rows are returned, so the caller writes no file and
+                        // reports the failed read.
+                        return null;
                     }
                     // When all eight of these values equal this fixed number, the day and rate are
                     // written as having no record.
@@ -502,9 +503,11 @@ namespace PMAC201HW._205_Data_check_set
                 // 116-register read. Entries 0 to 11 are per-phase demands, and 12 to 19 are four
                 // 32-bit totals.
                 am[j] = (short)(data1[2 * j + 195] << 8 | data1[2 * j + 196]);
-                if (am[j] - 32767 > 0)
+                // A per-phase word with its top bit set is negative in sign-magnitude form, so
+                // 0x800A is -10. The total words stay raw for the 32-bit values below.
+                if (j < 12 && (UInt16)am[j] - 32767 > 0)
                 {
-                    am[j] = (short)(-(am[j] - 32767));
+                    am[j] = (short)(-((UInt16)am[j] - 32768));
                 }
                 else
                 {
@@ -516,7 +519,7 @@ namespace PMAC201HW._205_Data_check_set
             {
                 // Casting to UInt16 puts the signed shorts back to their raw 16-bit words, low
                 // word first, so the pair forms an unsigned 32-bit value.
-                am_1[j] = (UInt16)am[2 * j + 12] + (UInt16)am[2 * j + 13] * 65536;
+                am_1[j] = (UInt16)am[2 * j + 12] + (UInt16)am[2 * j + 13] * 65536.0;
                 // Values above 2^31 are read as sign-magnitude. For example, 2147483658 becomes
                 // -10.
                 if (am_1[j] - 2147483648 > 0)

@@ -2417,9 +2417,11 @@ namespace PMAC201HW._205_Data_check_set
             for (int i = 0; i < 20; i++)//电量数据处理
             {
                 max_P_data[i] = (Int16)(data1[2 * i + 195] << 8 | data1[2 * i + 196]);
-                if ((max_P_data[i] - 32767) > 0)
+                // Words 0-11 are per-phase demands in sign-magnitude form (0x800A is -10); words
+                // 12-19 stay raw for the 32-bit totals below. The same holds for rates 2 and 3.
+                if (i < 12 && ((ushort)max_P_data[i] - 32767) > 0)
                 {
-                    max_P_data[i] = (short)(-(max_P_data[i] - 32767));
+                    max_P_data[i] = (short)(-((ushort)max_P_data[i] - 32768));
                 }
                 else
                 {
@@ -2442,9 +2444,9 @@ namespace PMAC201HW._205_Data_check_set
             for (int i = 0; i < 20; i++)//电量数据处理
             {
                 max_P_data17[i] = (Int16)(data2[2 * i + 195] << 8 | data2[2 * i + 196]);
-                if ((max_P_data17[i] - 32767) > 0)
+                if (i < 12 && ((ushort)max_P_data17[i] - 32767) > 0)
                 {
-                    max_P_data17[i] = (short)(-(max_P_data17[i] - 32767));
+                    max_P_data17[i] = (short)(-((ushort)max_P_data17[i] - 32768));
                 }
                 else
                 {
@@ -2469,9 +2471,9 @@ namespace PMAC201HW._205_Data_check_set
             {
                 max_P_data33[i] = (Int16)(data3[2 * i + 195] << 8 | data3[2 * i + 196]);
 
-                if ((max_P_data33[i] - 32767) > 0)
+                if (i < 12 && ((ushort)max_P_data33[i] - 32767) > 0)
                 {
-                    max_P_data33[i] = (short)(-(max_P_data33[i] - 32767));
+                    max_P_data33[i] = (short)(-((ushort)max_P_data33[i] - 32768));
                 }
                 else
                 {
@@ -2550,7 +2552,7 @@ namespace PMAC201HW._205_Data_check_set
             textBox_MaxDemand_P_12.Text = ((double)max_P_data[11] * (double)Out_CT[12] / K_CT_p0).ToString();
             for (int i = 0; i < max_P_time.Length; i++)
             {
-                max_P_time[i] = ((ushort)max_P_data[(2 * i) + 12] + (ushort)max_P_data[(2 * i) + 13] * 0x10000);
+                max_P_time[i] = ((ushort)max_P_data[(2 * i) + 12] + (ushort)max_P_data[(2 * i) + 13] * 65536.0);
                 if ((max_P_time[i] - 2147483648) > 0)
                 {
                     max_P_time[i] = -(max_P_time[i] - 2147483648);
@@ -2630,7 +2632,7 @@ namespace PMAC201HW._205_Data_check_set
             textBox_MaxDemand_P_28.Text = ((double)max_P_data17[11] * (double)Out_CT[12] / K_CT_p0).ToString();
             for (int i = 0; i < max_P_time17.Length; i++)
             {
-                max_P_time17[i] = ((ushort)max_P_data17[(2 * i) + 12] + (ushort)max_P_data17[(2 * i) + 13] * 0x10000);
+                max_P_time17[i] = ((ushort)max_P_data17[(2 * i) + 12] + (ushort)max_P_data17[(2 * i) + 13] * 65536.0);
                 if ((max_P_time17[i] - 2147483648) > 0)
                 {
                     max_P_time17[i] = -(max_P_time17[i] - 2147483648);
@@ -2711,7 +2713,7 @@ namespace PMAC201HW._205_Data_check_set
             textBox_MaxDemand_P_44.Text = ((double)max_P_data33[11] * (double)Out_CT[12] / K_CT_p0).ToString();
             for (int i = 0; i < max_P_time33.Length; i++)
             {
-                max_P_time33[i] = ((ushort)max_P_data33[(2 * i) + 12] + (ushort)max_P_data33[(2 * i) + 13] * 0x10000);
+                max_P_time33[i] = ((ushort)max_P_data33[(2 * i) + 12] + (ushort)max_P_data33[(2 * i) + 13] * 65536.0);
                 if ((max_P_time33[i] - 2147483648) > 0)
                 {
                     max_P_time33[i] = -(max_P_time33[i] - 2147483648);

@@ -344,8 +344,9 @@ namespace PMAC201HW._205_Data_check_set
                     // catch reports bad input instead of a communication error.
                     Addr_Band[0] = Convert.ToUInt16(Addr_textBox.Text);
                     // The combo index is written as the meter's baud code, so the order of
-                    // boterate must match the codes the read side decodes.
-                    Addr_Band[1] = (ushort)(Baudrate_comboBox.SelectedIndex);
+                    // boterate must match the codes the read side decodes. No rate chosen (-1)
+                    // throws here too.
+                    Addr_Band[1] = Convert.ToUInt16(Baudrate_comboBox.SelectedIndex);
                     // If no mode is selected, one_three keeps its default of 0 and three-phase is
                     // written.
                     if (One_Three_comboBox.SelectedIndex == 0) one_three[0] = 0x00;

@@ -117,6 +117,13 @@ namespace PMAC201HW.Tests
                 Assert.Empty(Ui.Messages(() => Press(form, "button_Read")));
                 Assert.Equal(new[] { "10010.5", "20010.5", "30010.5" }, new[] {
                     Text(form, "textBox_Ep_1"), Text(form, "textBox_Ep_17"), Text(form, "textBox_Ep_33") });
+                // The link is gone during an export: it returns no rows, so no file is written.
+                new Port_Addr_Information { Port = new SerialPort(meter.Port + "-gone") };
+                Ui.Set(form, "Restore_Days", 1);
+                Ui.Set(form, "State_Csv_Output", true);
+                object rows = new object();
+                Assert.Equal(new[] { "通讯中断" }, Ui.Messages(() => rows = Ui.Call(form, "PrepareHisData")));
+                Assert.Null(rows);
             }
         }
 
@@ -131,6 +138,9 @@ namespace PMAC201HW.Tests
                 Assert.Equal(new ushort[] { 0 }, meter.Read(45201, 1));
                 Ui.Messages(() => Press(form, "Clear_kWh_button"), DialogResult.Yes);
                 Assert.Equal(new ushort[] { 888 }, meter.Read(45201, 1));
+                // The factory restore, whose button the designer hides, writes 888 to 45210.
+                Ui.Messages(() => Ui.Call(form, "Clear_button_4_Click", null, EventArgs.Empty), DialogResult.Yes);
+                Assert.Equal(new ushort[] { 888 }, meter.Read(45210, 1));
             }
         }
 
@@ -155,6 +165,9 @@ namespace PMAC201HW.Tests
             {
                 form.Show();
                 Ui.Get<TextBox>(form, "Addr_textBox").Text = "5";
+                // No baud rate chosen yet: bad input, and nothing is written.
+                Assert.Equal(new[] { "输入数据非法" }, Ui.Messages(() => Press(form, "button_Set")));
+                Assert.Equal(new ushort[] { 21640, 21640 }, meter.Read(45004, 2));
                 Ui.Get<ComboBox>(form, "Baudrate_comboBox").SelectedIndex = 3;
                 Ui.Get<ComboBox>(form, "One_Three_comboBox").SelectedIndex = 1;
                 Ui.Messages(() => Press(form, "button_Set"));
