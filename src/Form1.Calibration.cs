@@ -533,11 +533,9 @@ namespace PMAC201HW
             if (timer != null) { timer.Stop(); timer.Close(); timer.Dispose(); timer = null; }
             Show_buttons();
         }
-        private void Out2_I_Ratio_button_Click(object sender, EventArgs e)
+        private void Out2_Angle_button_Click(object sender, EventArgs e)
         {
             Signal_In_Out = 2;
-            // This handler selects angle mode (2) for output circuit 2, the same mode the Out1
-            // angle handler selects for circuit 1.
             Signal_Calibration = 2;
             Out2_Test_button.Enabled = false;
             Out2_Stop_button.Enabled = true;
@@ -657,27 +655,27 @@ namespace PMAC201HW
             }
         }
         
-        private void D_In_Modify_button_Click(object sender, EventArgs e)//启动修改系统参数窗口
+        private void In_Modify_button_Click(object sender, EventArgs e)//启动修改系统参数窗口
         {
             In_Calibration_Parameters In_Calibration_Parameter = new In_Calibration_Parameters();
             In_Calibration_Parameter.StartPosition = FormStartPosition.CenterParent;
             In_Calibration_Parameter.ShowDialog();
         }
 
-        private void Software_Change_Click(object sender, EventArgs e)
+        private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (timer != null) { timer.Stop(); timer.Close(); timer.Dispose(); timer = null; }
             Show_buttons();
         }
 
-        private void D_Out1_Modify_button_Click(object sender, EventArgs e)
+        private void Out1_Modify_button_Click(object sender, EventArgs e)
         {
             Out_Calibration_Parameters Out_Calibration_Parameter_1 = new Out_Calibration_Parameters();
             Out_Calibration_Parameter_1.StartPosition = FormStartPosition.CenterParent;
             Out_Calibration_Parameter_1.ShowDialog();
         }
 
-        private void D_Out2_Modify_button_Click(object sender, EventArgs e)
+        private void Out2_Modify_button_Click(object sender, EventArgs e)
         {
             Out_Calibration_Parameters Out_Calibration_Parameter_2 = new Out_Calibration_Parameters();
             Out_Calibration_Parameter_2.StartPosition = FormStartPosition.CenterParent;

@@ -260,7 +260,7 @@ namespace PMAC201HW
             this.tabControl1.SelectedIndex = 0;
             this.tabControl1.Size = new System.Drawing.Size(936, 110);
             this.tabControl1.TabIndex = 2;
-            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.Software_Change_Click);
+            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             // 
             // tabPage_In
             // 
@@ -350,7 +350,7 @@ namespace PMAC201HW
             this.In_Modify_button.TabIndex = 5;
             this.In_Modify_button.Text = "修改参数";
             this.In_Modify_button.UseVisualStyleBackColor = true;
-            this.In_Modify_button.Click += new System.EventHandler(this.D_In_Modify_button_Click);
+            this.In_Modify_button.Click += new System.EventHandler(this.In_Modify_button_Click);
             // 
             // In_Acquiescent_Ratio_button
             // 
@@ -445,7 +445,7 @@ namespace PMAC201HW
             this.Out1_Modify_button.TabIndex = 4;
             this.Out1_Modify_button.Text = "修改参数";
             this.Out1_Modify_button.UseVisualStyleBackColor = true;
-            this.Out1_Modify_button.Click += new System.EventHandler(this.D_Out1_Modify_button_Click);
+            this.Out1_Modify_button.Click += new System.EventHandler(this.Out1_Modify_button_Click);
             // 
             // Out1_Acqueiescent_Ratio_button
             // 
@@ -521,7 +521,7 @@ namespace PMAC201HW
             this.Out2_Angle_button.TabIndex = 3;
             this.Out2_Angle_button.Text = "角差校准";
             this.Out2_Angle_button.UseVisualStyleBackColor = true;
-            this.Out2_Angle_button.Click += new System.EventHandler(this.Out2_I_Ratio_button_Click);
+            this.Out2_Angle_button.Click += new System.EventHandler(this.Out2_Angle_button_Click);
             // 
             // Out2_Modify_button
             // 
@@ -531,7 +531,7 @@ namespace PMAC201HW
             this.Out2_Modify_button.TabIndex = 4;
             this.Out2_Modify_button.Text = "修改参数";
             this.Out2_Modify_button.UseVisualStyleBackColor = true;
-            this.Out2_Modify_button.Click += new System.EventHandler(this.D_Out2_Modify_button_Click);
+            this.Out2_Modify_button.Click += new System.EventHandler(this.Out2_Modify_button_Click);
             // 
             // Out2_Acqueiescent_Ratio_button
             // 

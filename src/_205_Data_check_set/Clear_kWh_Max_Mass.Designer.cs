@@ -60,7 +60,7 @@ namespace PMAC201HW._205_Data_check_set
             this.Clear_button_2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.Clear_button_2.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.Clear_button_2.UseVisualStyleBackColor = true;
-            this.Clear_button_2.Click += new System.EventHandler(this.Clear_button_2_Click_1);
+            this.Clear_button_2.Click += new System.EventHandler(this.Clear_button_2_Click);
             // 
             // Clear_kWh_button
             // 

@@ -166,7 +166,7 @@ namespace PMAC201HW._205_Data_check_set
         /// Clears the parameter change records, following the same confirm, flush, write, wait and
         /// read sequence used for energy totals, with register 45203.
         /// </summary>
-        private void Clear_button_2_Click_1(object sender, EventArgs e)
+        private void Clear_button_2_Click(object sender, EventArgs e)
         {
             string messageStr2 = "是否清除参数修改记录？";
             string TitleStr = "提示";

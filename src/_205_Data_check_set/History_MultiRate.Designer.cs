@@ -2370,7 +2370,7 @@ namespace PMAC201HW._205_Data_check_set
             this.Controls.Add(this.groupBox2);
             this.Name = "History_MultiRate";
             this.Text = "历史复费率";
-            this.Load += new System.EventHandler(this.THD_205_Load);
+            this.Load += new System.EventHandler(this.History_MultiRate_Load);
             this.groupBox2.ResumeLayout(false);
             this.groupBox2.PerformLayout();
             this.groupBox4.ResumeLayout(false);

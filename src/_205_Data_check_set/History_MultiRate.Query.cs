@@ -25,7 +25,7 @@ namespace PMAC201HW._205_Data_check_set
             InitializeComponent();
         }
 
-        private void THD_205_Load(object sender, EventArgs e)
+        private void History_MultiRate_Load(object sender, EventArgs e)
         {
             addr = PI.Addr;
             port = PI.Port;
