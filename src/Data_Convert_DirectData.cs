@@ -473,7 +473,7 @@ namespace PMAC201HW
         /// </summary>
         /// <param name="data"></param>
         /// <returns></returns>
-        public ushort[] Data_Of_Parameter_45001_40010(byte[] data)
+        public ushort[] Data_Of_Parameter_45001_45010(byte[] data)
         {
             // The array is sized 10 and all 10 words are read, so the reply needs at least 23
             // bytes.
@@ -500,7 +500,7 @@ namespace PMAC201HW
         /// </summary>
         /// <param name="data"></param>
         /// <returns></returns>
-        public ushort[] Data_Of_Parameter_45011_40016(byte[] data)
+        public ushort[] Data_Of_Parameter_45011_45016(byte[] data)
         {
             // Only five words are read, needing at least 15 bytes. Slots 5 to 9 stay 0.
             ushort[] List = new ushort[10];
@@ -571,7 +571,7 @@ namespace PMAC201HW
         /// </summary>
         /// <param name="data"></param>
         /// <returns></returns>
-        public ushort[] Data_Of_Parameter_49001_49008(byte[] data)
+        public ushort[] Data_Of_Parameter_42240_42247(byte[] data)
         {
             // All eight words are decoded, so the reply must reach byte 18.
             ushort[] List = new ushort[8];
@@ -802,27 +802,26 @@ namespace PMAC201HW
         /// <returns></returns>
         public double[] Data_Of_CT_Every_3(byte[] data)
         {
-            // Despite its name, factor0_01 divides by 10000.
-            double factor0_01 = 10000;
+            double factor0_0001 = 10000;
             double factor0_001 = 1000;
             // There are three groups, each 36 bytes (18 words) apart, starting at bytes 3, 39 and
             // 75. Each group writes into its own block of 18 output slots. Only four slots per
             // group are filled; the rest stay 0. The reply must hold at least 101 bytes.
             double[] List = new double[54];
-            List[0] = (ushort)(data[3] << 8 | data[4]) / factor0_01;
+            List[0] = (ushort)(data[3] << 8 | data[4]) / factor0_0001;
             List[6] = (ushort)(data[15] << 8 | data[16]) / factor0_001;
             List[12] = (ushort)(data[27] << 8 | data[28]) / factor0_001;
-            List[11] = ((ushort)(data[25] << 8 | data[26])) / 1000d;
+            List[11] = ((ushort)(data[25] << 8 | data[26])) / factor0_001;
 
-            List[18] = (ushort)(data[39] << 8 | data[40]) / factor0_01;
+            List[18] = (ushort)(data[39] << 8 | data[40]) / factor0_0001;
             List[24] = (ushort)(data[51] << 8 | data[52]) / factor0_001;
             List[30] = (ushort)(data[63] << 8 | data[64]) / factor0_001;
-            List[29] = ((ushort)(data[61] << 8 | data[62])) / 1000d;
+            List[29] = ((ushort)(data[61] << 8 | data[62])) / factor0_001;
 
-            List[36] = (ushort)(data[75] << 8 | data[76]) / factor0_01;
+            List[36] = (ushort)(data[75] << 8 | data[76]) / factor0_0001;
             List[42] = (ushort)(data[87] << 8 | data[88]) / factor0_001;
             List[48] = (ushort)(data[99] << 8 | data[100]) / factor0_001;
-            List[47] = ((ushort)(data[97] << 8 | data[98])) / 1000d;
+            List[47] = ((ushort)(data[97] << 8 | data[98])) / factor0_001;
 
             return List;
         }

@@ -195,7 +195,7 @@ namespace PMAC201HW
                     Data_Convert_DirectData D_C_D_D = new Data_Convert_DirectData();
                 if (Signal_In_Out == 0 && Signal_Calibration == 1)
                 {
-                    Array267 = D_C_D_D.Data_Of_Parameter_45001_40010(Receive_grid);
+                    Array267 = D_C_D_D.Data_Of_Parameter_45001_45010(Receive_grid);
                     // Gain correction is new = old / (measured / reference). The reference is
                     // scaled to the device units: ×1000 for voltage and current, ×10000 for power.
                     // For example, old 40250, measured 230500 and Ua_Standard 230 give a ratio of
@@ -213,7 +213,7 @@ namespace PMAC201HW
                 }
                 if (Signal_In_Out == 0 && Signal_Calibration == 2)
                 {
-                    Array267 = D_C_D_D.Data_Of_Parameter_45011_40016(Receive_grid);
+                    Array267 = D_C_D_D.Data_Of_Parameter_45011_45016(Receive_grid);
                     Calibration_Read_Average_Data[10] = (float)Math.Sqrt(Math.Abs(Calibration_Read_Average_Data[0] * Calibration_Read_Average_Data[0] * Calibration_Read_Average_Data[3] * Calibration_Read_Average_Data[3] / 10000 - Calibration_Read_Average_Data[7] * Calibration_Read_Average_Data[7]));
                     Calibration_Read_Average_Data[11] = (float)Math.Sqrt(Math.Abs(Calibration_Read_Average_Data[1] * Calibration_Read_Average_Data[1] * Calibration_Read_Average_Data[4] * Calibration_Read_Average_Data[4] / 10000 - Calibration_Read_Average_Data[8] * Calibration_Read_Average_Data[8]));
                     Calibration_Read_Average_Data[12] = (float)Math.Sqrt(Math.Abs(Calibration_Read_Average_Data[2] * Calibration_Read_Average_Data[2] * Calibration_Read_Average_Data[5] * Calibration_Read_Average_Data[5] / 10000 - Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9]));

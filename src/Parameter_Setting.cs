@@ -230,7 +230,7 @@ namespace PMAC201HW
 
                 Data_Convert_DirectData DCDD = new Data_Convert_DirectData();
 
-                ushort[] Parameter_49001_49008 = DCDD.Data_Of_Parameter_49001_49008(UFD4);
+                ushort[] Parameter_42240_42247 = DCDD.Data_Of_Parameter_42240_42247(UFD4);
                 ushort[] Parameter_45004_45005 = DCDD.Data_Of_Parameter_45004_45005(UFD6);
                 for (int i = 0; i < 13; i++)
                 {
@@ -239,28 +239,28 @@ namespace PMAC201HW
 
                 // Identity and serial number are each two registers, low word first, joined into
                 // one 32-bit value.
-                Identification_textBox.Text = (((uint)Parameter_49001_49008[1] << 16) + Parameter_49001_49008[0]).ToString();
-                SeriesNumber_textBox.Text = (((uint)Parameter_49001_49008[3] << 16) + Parameter_49001_49008[2]).ToString();
-                Hardware_textBox.Text = Parameter_49001_49008[4].ToString();
-                Software_textBox.Text = Parameter_49001_49008[5].ToString();
+                Identification_textBox.Text = (((uint)Parameter_42240_42247[1] << 16) + Parameter_42240_42247[0]).ToString();
+                SeriesNumber_textBox.Text = (((uint)Parameter_42240_42247[3] << 16) + Parameter_42240_42247[2]).ToString();
+                Hardware_textBox.Text = Parameter_42240_42247[4].ToString();
+                Software_textBox.Text = Parameter_42240_42247[5].ToString();
 
-                if ((Parameter_49001_49008[6] & 0x0008) == 0)
+                if ((Parameter_42240_42247[6] & 0x0008) == 0)
                 {
                     DI_comboBox.SelectedIndex = 0;
                 }
                 // Bit 0x0008 marks a DI module as present and the low three bits give the count,
                 // 0x1 for one module and 0x3 for two; other combinations change nothing in the
                 // box.
-                if ((Parameter_49001_49008[6] & 0x0007) == (0x0001) && (Parameter_49001_49008[6] & 0x0008) == (0x0008))
+                if ((Parameter_42240_42247[6] & 0x0007) == (0x0001) && (Parameter_42240_42247[6] & 0x0008) == (0x0008))
                 {
                     DI_comboBox.SelectedIndex = 1;
                 }
-                if ((Parameter_49001_49008[6] & 0x0007) == (0x0003) && (Parameter_49001_49008[6] & 0x0008) == (0x0008))
+                if ((Parameter_42240_42247[6] & 0x0007) == (0x0003) && (Parameter_42240_42247[6] & 0x0008) == (0x0008))
                 {
                     DI_comboBox.SelectedIndex = 2;
                 }
 
-                if ((Parameter_49001_49008[6] & 0x0010) == 0)
+                if ((Parameter_42240_42247[6] & 0x0010) == 0)
                 {
                     Ugn_comboBox.SelectedIndex = 0;
                 }
@@ -269,7 +269,7 @@ namespace PMAC201HW
                     Ugn_comboBox.SelectedIndex = 1;
                 }
 
-                if ((Parameter_49001_49008[6] & 0x0020) == 0)
+                if ((Parameter_42240_42247[6] & 0x0020) == 0)
                 {
                     T_comboBox.SelectedIndex = 0;
                 }
@@ -280,11 +280,11 @@ namespace PMAC201HW
 
                 // Only the patterns 0x00 and 0x40 in the two leak bits are shown; 0x80 and 0xC0
                 // leave the box unchanged, and Set only ever writes 0 or 0x40.
-                if ((Parameter_49001_49008[6] & 0x00C0) == 0)
+                if ((Parameter_42240_42247[6] & 0x00C0) == 0)
                 {
                     Ileak_comboBox.SelectedIndex = 0;
                 }
-                if ((Parameter_49001_49008[6] & 0x00C0) == (0x0040))
+                if ((Parameter_42240_42247[6] & 0x00C0) == (0x0040))
                 {
                     Ileak_comboBox.SelectedIndex = 1;
                 }
@@ -294,7 +294,7 @@ namespace PMAC201HW
                 // in this order.
                 for (int i = 0; i < 25; i++)
                 {
-                    if (Parameter_49001_49008[7] == i)
+                    if (Parameter_42240_42247[7] == i)
                     {
                         TimeZone_comboBox.SelectedIndex = i;
                     }
