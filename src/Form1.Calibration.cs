@@ -191,29 +191,29 @@ namespace PMAC201HW
                     // use it.
                     port.Close();//读完之后关闭通讯端口便于其它客户端使用
 
-                    ushort[] Array267 = new ushort[100];
+                    ushort[] Coefficient_Data = new ushort[100];
                     Data_Convert_DirectData D_C_D_D = new Data_Convert_DirectData();
                 if (Signal_In_Out == 0 && Signal_Calibration == 1)
                 {
-                    Array267 = D_C_D_D.Data_Of_Parameter_45001_45010(Receive_grid);
+                    Coefficient_Data = D_C_D_D.Data_Of_Parameter_45001_45010(Receive_grid);
                     // Gain correction is new = old / (measured / reference). The reference is
                     // scaled to the device units: ×1000 for voltage and current, ×10000 for power.
                     // For example, old 40250, measured 230500 and Ua_Standard 230 give a ratio of
                     // 1.00217, so the new value is 40162. The result is truncated to ushort.
-                    Array267[0] = (ushort)(Array267[0] / (Calibration_Read_Average_Data[0] / (Ua_Standard * 1000)));
-                    Array267[1] = (ushort)(Array267[1] / (Calibration_Read_Average_Data[1] / (Ub_Standard * 1000)));
-                    Array267[2] = (ushort)(Array267[2] / (Calibration_Read_Average_Data[2] / (Uc_Standard * 1000)));
-                    Array267[3] = (ushort)(Array267[3] / (Calibration_Read_Average_Data[3] / (Ia_Standard * 1000)));
-                    Array267[4] = (ushort)(Array267[4] / (Calibration_Read_Average_Data[4] / (Ib_Standard * 1000)));
-                    Array267[5] = (ushort)(Array267[5] / (Calibration_Read_Average_Data[5] / (Ic_Standard * 1000)));
-                    Array267[6] = (ushort)(Array267[6] / (Calibration_Read_Average_Data[6] / (In_Standard * 1000)));
-                    Array267[7] = (ushort)(Array267[7] / (Calibration_Read_Average_Data[7] / (Pa_Standard * 10000)));
-                    Array267[8] = (ushort)(Array267[8] / (Calibration_Read_Average_Data[8] / (Pb_Standard * 10000)));
-                    Array267[9] = (ushort)(Array267[9] / (Calibration_Read_Average_Data[9] / (Pc_Standard * 10000)));
+                    Coefficient_Data[0] = (ushort)(Coefficient_Data[0] / (Calibration_Read_Average_Data[0] / (Ua_Standard * 1000)));
+                    Coefficient_Data[1] = (ushort)(Coefficient_Data[1] / (Calibration_Read_Average_Data[1] / (Ub_Standard * 1000)));
+                    Coefficient_Data[2] = (ushort)(Coefficient_Data[2] / (Calibration_Read_Average_Data[2] / (Uc_Standard * 1000)));
+                    Coefficient_Data[3] = (ushort)(Coefficient_Data[3] / (Calibration_Read_Average_Data[3] / (Ia_Standard * 1000)));
+                    Coefficient_Data[4] = (ushort)(Coefficient_Data[4] / (Calibration_Read_Average_Data[4] / (Ib_Standard * 1000)));
+                    Coefficient_Data[5] = (ushort)(Coefficient_Data[5] / (Calibration_Read_Average_Data[5] / (Ic_Standard * 1000)));
+                    Coefficient_Data[6] = (ushort)(Coefficient_Data[6] / (Calibration_Read_Average_Data[6] / (In_Standard * 1000)));
+                    Coefficient_Data[7] = (ushort)(Coefficient_Data[7] / (Calibration_Read_Average_Data[7] / (Pa_Standard * 10000)));
+                    Coefficient_Data[8] = (ushort)(Coefficient_Data[8] / (Calibration_Read_Average_Data[8] / (Pb_Standard * 10000)));
+                    Coefficient_Data[9] = (ushort)(Coefficient_Data[9] / (Calibration_Read_Average_Data[9] / (Pc_Standard * 10000)));
                 }
                 if (Signal_In_Out == 0 && Signal_Calibration == 2)
                 {
-                    Array267 = D_C_D_D.Data_Of_Parameter_45011_45016(Receive_grid);
+                    Coefficient_Data = D_C_D_D.Data_Of_Parameter_45011_45016(Receive_grid);
                     Calibration_Read_Average_Data[10] = (float)Math.Sqrt(Math.Abs(Calibration_Read_Average_Data[0] * Calibration_Read_Average_Data[0] * Calibration_Read_Average_Data[3] * Calibration_Read_Average_Data[3] / 10000 - Calibration_Read_Average_Data[7] * Calibration_Read_Average_Data[7]));
                     Calibration_Read_Average_Data[11] = (float)Math.Sqrt(Math.Abs(Calibration_Read_Average_Data[1] * Calibration_Read_Average_Data[1] * Calibration_Read_Average_Data[4] * Calibration_Read_Average_Data[4] / 10000 - Calibration_Read_Average_Data[8] * Calibration_Read_Average_Data[8]));
                     Calibration_Read_Average_Data[12] = (float)Math.Sqrt(Math.Abs(Calibration_Read_Average_Data[2] * Calibration_Read_Average_Data[2] * Calibration_Read_Average_Data[5] * Calibration_Read_Average_Data[5] / 10000 - Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9]));
@@ -221,82 +221,82 @@ namespace PMAC201HW
                     // reference (Ps + jQs) divided by the measured (P + jQ). The real part is
                     // (P·Ps + Q·Qs)/(P² + Q²) and the imaginary part is (P·Qs − Q·Ps)/(P² + Q²).
                     // If the measured values match the reference, the pair is 1 and 0.
-                    float Angle_Adjust_Radians_a = (Calibration_Read_Average_Data[7] * Pa_Standard * 10000 + Calibration_Read_Average_Data[10] * Qa_Standard * 10000) / (Calibration_Read_Average_Data[7] * Calibration_Read_Average_Data[7] + Calibration_Read_Average_Data[10] * Calibration_Read_Average_Data[10]);
-                    float Angle_Adjust_Radians_b = (Calibration_Read_Average_Data[7] * Qa_Standard * 10000 - Calibration_Read_Average_Data[10] * Pa_Standard * 10000) / (Calibration_Read_Average_Data[7] * Calibration_Read_Average_Data[7] + Calibration_Read_Average_Data[10] * Calibration_Read_Average_Data[10]);
-                    float Angle_Adjust_Radians_c = (Calibration_Read_Average_Data[8] * Pb_Standard * 10000 + Calibration_Read_Average_Data[11] * Qb_Standard * 10000) / (Calibration_Read_Average_Data[8] * Calibration_Read_Average_Data[8] + Calibration_Read_Average_Data[11] * Calibration_Read_Average_Data[11]);
-                    float Angle_Adjust_Radians_d = (Calibration_Read_Average_Data[8] * Qb_Standard * 10000 - Calibration_Read_Average_Data[11] * Pb_Standard * 10000) / (Calibration_Read_Average_Data[8] * Calibration_Read_Average_Data[8] + Calibration_Read_Average_Data[11] * Calibration_Read_Average_Data[11]);
-                    float Angle_Adjust_Radians_e = (Calibration_Read_Average_Data[9] * Pc_Standard * 10000 + Calibration_Read_Average_Data[12] * Qc_Standard * 10000) / (Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9] + Calibration_Read_Average_Data[12] * Calibration_Read_Average_Data[12]);
-                    float Angle_Adjust_Radians_f = (Calibration_Read_Average_Data[9] * Qc_Standard * 10000 - Calibration_Read_Average_Data[12] * Pc_Standard * 10000) / (Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9] + Calibration_Read_Average_Data[12] * Calibration_Read_Average_Data[12]);
+                    float Angle_Adjust_a = (Calibration_Read_Average_Data[7] * Pa_Standard * 10000 + Calibration_Read_Average_Data[10] * Qa_Standard * 10000) / (Calibration_Read_Average_Data[7] * Calibration_Read_Average_Data[7] + Calibration_Read_Average_Data[10] * Calibration_Read_Average_Data[10]);
+                    float Angle_Adjust_b = (Calibration_Read_Average_Data[7] * Qa_Standard * 10000 - Calibration_Read_Average_Data[10] * Pa_Standard * 10000) / (Calibration_Read_Average_Data[7] * Calibration_Read_Average_Data[7] + Calibration_Read_Average_Data[10] * Calibration_Read_Average_Data[10]);
+                    float Angle_Adjust_c = (Calibration_Read_Average_Data[8] * Pb_Standard * 10000 + Calibration_Read_Average_Data[11] * Qb_Standard * 10000) / (Calibration_Read_Average_Data[8] * Calibration_Read_Average_Data[8] + Calibration_Read_Average_Data[11] * Calibration_Read_Average_Data[11]);
+                    float Angle_Adjust_d = (Calibration_Read_Average_Data[8] * Qb_Standard * 10000 - Calibration_Read_Average_Data[11] * Pb_Standard * 10000) / (Calibration_Read_Average_Data[8] * Calibration_Read_Average_Data[8] + Calibration_Read_Average_Data[11] * Calibration_Read_Average_Data[11]);
+                    float Angle_Adjust_e = (Calibration_Read_Average_Data[9] * Pc_Standard * 10000 + Calibration_Read_Average_Data[12] * Qc_Standard * 10000) / (Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9] + Calibration_Read_Average_Data[12] * Calibration_Read_Average_Data[12]);
+                    float Angle_Adjust_f = (Calibration_Read_Average_Data[9] * Qc_Standard * 10000 - Calibration_Read_Average_Data[12] * Pc_Standard * 10000) / (Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9] + Calibration_Read_Average_Data[12] * Calibration_Read_Average_Data[12]);
                     // The scale factor is 25000, so a perfect match writes 25000 and 0. These are
                     // the same values as the angle defaults restored at line 454.
-                    Array267[0] = (ushort)(Angle_Adjust_Radians_a * (10000 * 2.5f));
-                    Array267[1] = (ushort)(Angle_Adjust_Radians_b * (10000 * 2.5f));
-                    Array267[2] = (ushort)(Angle_Adjust_Radians_c * (10000 * 2.5f));
-                    Array267[3] = (ushort)(Angle_Adjust_Radians_d * (10000 * 2.5f));
-                    Array267[4] = (ushort)(Angle_Adjust_Radians_e * (10000 * 2.5f));
-                    Array267[5] = (ushort)(Angle_Adjust_Radians_f * (10000 * 2.5f));
+                    Coefficient_Data[0] = (ushort)(Angle_Adjust_a * (10000 * 2.5f));
+                    Coefficient_Data[1] = (ushort)(Angle_Adjust_b * (10000 * 2.5f));
+                    Coefficient_Data[2] = (ushort)(Angle_Adjust_c * (10000 * 2.5f));
+                    Coefficient_Data[3] = (ushort)(Angle_Adjust_d * (10000 * 2.5f));
+                    Coefficient_Data[4] = (ushort)(Angle_Adjust_e * (10000 * 2.5f));
+                    Coefficient_Data[5] = (ushort)(Angle_Adjust_f * (10000 * 2.5f));
                 }
                 if ((Signal_In_Out == 1 || Signal_In_Out == 2) && Signal_Calibration == 1)
                 {
-                    Array267 = D_C_D_D.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
+                    Coefficient_Data = D_C_D_D.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
                     // Each of the 21 output groups takes four registers but only three averaged
                     // columns. Register 4y is the current gain, 4y+1 the power gain, and 4y+2 and
                     // 4y+3 the angle pair. The ratio step changes only the first two registers and
                     // keeps the angle pair that was read back.
                     for (int y = 0; y < 21; y++)
                     {
-                        Array267[4 * y] = (ushort)(Array267[4 * y] / (Calibration_Read_Average_Data[3 * y] / (Out_I_Standard * 1000)));
-                        Array267[4 * y + 1] = (ushort)(Array267[4 * y + 1] / (Calibration_Read_Average_Data[3 * y + 1] / (Out_P_Standard * 10000)));
+                        Coefficient_Data[4 * y] = (ushort)(Coefficient_Data[4 * y] / (Calibration_Read_Average_Data[3 * y] / (Out_I_Standard * 1000)));
+                        Coefficient_Data[4 * y + 1] = (ushort)(Coefficient_Data[4 * y + 1] / (Calibration_Read_Average_Data[3 * y + 1] / (Out_P_Standard * 10000)));
                     }
                 }
                 if ((Signal_In_Out == 1 || Signal_In_Out == 2) && Signal_Calibration == 2)
                 {
-                    Array267 = D_C_D_D.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
-                    for (int y8 = 0; y8 < 21; y8++)
+                    Coefficient_Data = D_C_D_D.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
+                    for (int y = 0; y < 21; y++)
                     {
                         // Reactive magnitude is sqrt(|(U·I·10)² − P²|). It uses the fixed
                         // Out_U_Standard because there is no averaged voltage column for the
                         // output circuits. This is a different scaling from the input formula at
                         // line 184.
-                        Calibration_Read_Average_Data[3 * y8 + 2] = (float)Math.Sqrt(Math.Abs(Out_U_Standard * Out_U_Standard * Calibration_Read_Average_Data[3 * y8] * Calibration_Read_Average_Data[3 * y8] * 100 - Calibration_Read_Average_Data[3 * y8 + 1] * Calibration_Read_Average_Data[3 * y8 + 1]));
+                        Calibration_Read_Average_Data[3 * y + 2] = (float)Math.Sqrt(Math.Abs(Out_U_Standard * Out_U_Standard * Calibration_Read_Average_Data[3 * y] * Calibration_Read_Average_Data[3 * y] * 100 - Calibration_Read_Average_Data[3 * y + 1] * Calibration_Read_Average_Data[3 * y + 1]));
                         // This is the same complex-division correction as at line 187, calculated
                         // in double to keep precision over 21 groups. Register 4y+2 is the real
                         // part and 4y+3 the imaginary part, both multiplied by 25000.
-                        double Angle_Adjust_Radians_g = ((double)Calibration_Read_Average_Data[3 * y8 + 1] * Out_P_Standard * 10000 + (double)Calibration_Read_Average_Data[3 * y8 + 2] * Out_Q_Standard * 10000) / ((double)Calibration_Read_Average_Data[3 * y8 + 1] * Calibration_Read_Average_Data[3 * y8 + 1] + (double)Calibration_Read_Average_Data[3 * y8 + 2] * Calibration_Read_Average_Data[3 * y8 + 2]);
-                        double Angle_Adjust_Radians_h = ((double)Calibration_Read_Average_Data[3 * y8 + 1] * Out_Q_Standard * 10000 - (double)Calibration_Read_Average_Data[3 * y8 + 2] * Out_P_Standard * 10000) / ((double)Calibration_Read_Average_Data[3 * y8 + 1] * Calibration_Read_Average_Data[3 * y8 + 1] + (double)Calibration_Read_Average_Data[3 * y8 + 2] * Calibration_Read_Average_Data[3 * y8 + 2]);
-                        Array267[4 * y8 + 2] = (ushort)(Angle_Adjust_Radians_g * (10000 * 2.5));
-                        Array267[4 * y8 + 3] = (ushort)(Angle_Adjust_Radians_h * (10000 * 2.5));
+                        double Angle_Adjust_g = ((double)Calibration_Read_Average_Data[3 * y + 1] * Out_P_Standard * 10000 + (double)Calibration_Read_Average_Data[3 * y + 2] * Out_Q_Standard * 10000) / ((double)Calibration_Read_Average_Data[3 * y + 1] * Calibration_Read_Average_Data[3 * y + 1] + (double)Calibration_Read_Average_Data[3 * y + 2] * Calibration_Read_Average_Data[3 * y + 2]);
+                        double Angle_Adjust_h = ((double)Calibration_Read_Average_Data[3 * y + 1] * Out_Q_Standard * 10000 - (double)Calibration_Read_Average_Data[3 * y + 2] * Out_P_Standard * 10000) / ((double)Calibration_Read_Average_Data[3 * y + 1] * Calibration_Read_Average_Data[3 * y + 1] + (double)Calibration_Read_Average_Data[3 * y + 2] * Calibration_Read_Average_Data[3 * y + 2]);
+                        Coefficient_Data[4 * y + 2] = (ushort)(Angle_Adjust_g * (10000 * 2.5));
+                        Coefficient_Data[4 * y + 3] = (ushort)(Angle_Adjust_h * (10000 * 2.5));
                     }
                 }
 
                 if (Signal_In_Out == 0 && Signal_Calibration == 3)
                 {
-                    Array267 = D_C_D_D.Data_Of_Parameter_45017_45019(Receive_grid);
+                    Coefficient_Data = D_C_D_D.Data_Of_Parameter_45017_45019(Receive_grid);
                     // In expanded mode there is no power scaling. The reference is used directly,
                     // so old 1000 with measured/reference = 1.25 gives 800.
-                    Array267[0] = (ushort)(Array267[0] / (Calibration_Read_Average_Data[1] / Ileak_Standard));
-                    Array267[1] = (ushort)(Array267[1] / (Calibration_Read_Average_Data[2] / T_Standard));
-                    Array267[2] = (ushort)(Array267[2] / (Calibration_Read_Average_Data[0] / Ugn_Standard));
+                    Coefficient_Data[0] = (ushort)(Coefficient_Data[0] / (Calibration_Read_Average_Data[1] / Ileak_Standard));
+                    Coefficient_Data[1] = (ushort)(Coefficient_Data[1] / (Calibration_Read_Average_Data[2] / T_Standard));
+                    Coefficient_Data[2] = (ushort)(Coefficient_Data[2] / (Calibration_Read_Average_Data[0] / Ugn_Standard));
                 }
                
                 if (!port.IsOpen) { port.Open(); }
                 // The write frame length is 11 + 2 × the register count. That gives 31 bytes for
                 // 10 registers, 23 for 6, 17 for 3, 99 for 44 and 91 for 40. If a count changes,
                 // the byte count passed to Write must change with it.
-                byte[] SendBuffer = new byte[31 + 32 + 34];
+                byte[] SendBuffer;
                 if (Signal_In_Out == 0 && Signal_Calibration == 1)
                 {
-                    SendBuffer = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45001, 10, Array267);
+                    SendBuffer = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45001, 10, Coefficient_Data);
                     port.Write(SendBuffer, 0, 31);
                 }
                 if (Signal_In_Out == 0 && Signal_Calibration == 2)
                 {
-                    SendBuffer = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45011, 6, Array267);
+                    SendBuffer = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45011, 6, Coefficient_Data);
                     port.Write(SendBuffer, 0, 23);
                 }
                 if (Signal_In_Out == 0 && Signal_Calibration == 3)
                 {
-                    SendBuffer = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45017, 3, Array267);
+                    SendBuffer = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45017, 3, Coefficient_Data);
                     port.Write(SendBuffer, 0, 17);
                 }
 
@@ -305,24 +305,24 @@ namespace PMAC201HW
                     // The 84 output registers are sent as two writes of 44 and 40. The second
                     // write starts at base + 44 (45066 or 45150), so the split index and the start
                     // addresses must stay in step.
-                    ushort[] Array267_1 = new ushort[44];
-                    ushort[] Array267_2 = new ushort[40];
-                    for (int y9 = 0; y9 < 84; y9++)
+                    ushort[] Coefficient_Data_1 = new ushort[44];
+                    ushort[] Coefficient_Data_2 = new ushort[40];
+                    for (int y = 0; y < 84; y++)
                     {
-                        if (y9 < 44) { Array267_1[y9] = Array267[y9]; }
-                        else { Array267_2[y9 - 44] = Array267[y9]; }
+                        if (y < 44) { Coefficient_Data_1[y] = Coefficient_Data[y]; }
+                        else { Coefficient_Data_2[y - 44] = Coefficient_Data[y]; }
                     }
                     byte[] SendBuffer_1 = new byte[99];
                     byte[] SendBuffer_2 = new byte[91];
                     if (Signal_In_Out == 1)
                     {
-                        SendBuffer_1 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45022, 44, Array267_1);
-                        SendBuffer_2 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45066, 40, Array267_2);
+                        SendBuffer_1 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45022, 44, Coefficient_Data_1);
+                        SendBuffer_2 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45066, 40, Coefficient_Data_2);
                     }
                     if (Signal_In_Out == 2)
                     {
-                        SendBuffer_1 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45106, 44, Array267_1);
-                        SendBuffer_2 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45150, 40, Array267_2);
+                        SendBuffer_1 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45106, 44, Coefficient_Data_1);
+                        SendBuffer_2 = Request_Command.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45150, 40, Coefficient_Data_2);
                     }
                     port.Write(SendBuffer_1, 0, 99);
                     // The pause lets the device finish the first block before the second one
@@ -584,8 +584,7 @@ namespace PMAC201HW
                 port.Read(buf, 0, n);
 
                 if (!port.IsOpen) { port.Open(); }
-                byte[] SendBuffer_grid_4 = new byte[84];
-                SendBuffer_grid_4 = Request_Command_4.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45011, 6, Acquiescent_Parameter);
+                byte[] SendBuffer_grid_4 = Request_Command_4.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45011, 6, Acquiescent_Parameter);
                 // This is a 23-byte frame for six registers starting at 45011, matching the angle
                 // write at line 240.
                 port.Write(SendBuffer_grid_4, 0, 23);
@@ -627,8 +626,7 @@ namespace PMAC201HW
                 port.Read(buf, 0, n);
 
                 if (!port.IsOpen) { port.Open(); }
-                byte[] SendBuffer_grid_4 = new byte[84];
-                SendBuffer_grid_4 = Request_Command_4.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45001, 10, Acquiescent_Parameter);
+                byte[] SendBuffer_grid_4 = Request_Command_4.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45001, 10, Acquiescent_Parameter);
                 port.Write(SendBuffer_grid_4, 0, 31);
                 System.Threading.Thread.Sleep(SleepTime);
 
@@ -724,12 +722,11 @@ namespace PMAC201HW
                 byte[] buf = new byte[n];
                 port.Read(buf, 0, n);
 
-                byte[] SendBuffer_grid_Out_1 = new byte[84];
                 // The table of the pressed button: 45022 for output circuit 1, 45106 for 2.
                 ushort Table = (ushort)(sender == Out2_Acqueiescent_Ratio_button ? 45106 : 45022);
                 // The block is read first so that the angle registers, which are not reset, are
                 // written back unchanged along with the restored gains.
-                SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
+                byte[] SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
                 port.Write(SendBuffer_grid_Out_1, 0, 8);
                 System.Threading.Thread.Sleep(SleepTime);
 
@@ -740,26 +737,26 @@ namespace PMAC201HW
 
                 //解析读取的带编号信息的数据
                 Data_Convert_DirectData Direct_Data_Convertor = new Data_Convert_DirectData();
-                ushort[] Array267 = Direct_Data_Convertor.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
+                ushort[] Coefficient_Data = Direct_Data_Convertor.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
                 // Only registers 4i and 4i+1 are replaced. Registers 4i+2 and 4i+3 keep the values
                 // the device reported.
                 for (int i = 0; i < 21; i++)
                 {
-                    Array267[4 * i] = Out_U_I_Acquiescent_Coefficient_Data[4 * i];
-                    Array267[4 * i + 1] = Out_U_I_Acquiescent_Coefficient_Data[4 * i + 1];
+                    Coefficient_Data[4 * i] = Out_U_I_Acquiescent_Coefficient_Data[4 * i];
+                    Coefficient_Data[4 * i + 1] = Out_U_I_Acquiescent_Coefficient_Data[4 * i + 1];
                 }
-                ushort[] Array267_1 = new ushort[44];
-                ushort[] Array267_2 = new ushort[40];
+                ushort[] Coefficient_Data_1 = new ushort[44];
+                ushort[] Coefficient_Data_2 = new ushort[40];
                 for (int i = 0; i < 84; i++)
                 {
-                    if (i < 44) { Array267_1[i] = Array267[i]; }
-                    else { Array267_2[i - 44] = Array267[i]; }
+                    if (i < 44) { Coefficient_Data_1[i] = Coefficient_Data[i]; }
+                    else { Coefficient_Data_2[i - 44] = Coefficient_Data[i]; }
                 }
                 //编合写编号命令数据并写入
-                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Array267_1);
+                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Coefficient_Data_1);
                 // These are the same 44/40 split and start addresses (table and table + 44) as the
                 // calibration write.
-                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Array267_2);
+                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Coefficient_Data_2);
                 if (!port.IsOpen) { port.Open(); }
                 port.Write(SendBuffer_1, 0,99);
                 System.Threading.Thread.Sleep(SleepTime);
@@ -838,10 +835,9 @@ namespace PMAC201HW
                 byte[] buf = new byte[n];
                 port.Read(buf, 0, n);
 
-                byte[] SendBuffer_grid_Out_1 = new byte[84];
                 // The table of the pressed button: 45022 for output circuit 1, 45106 for 2.
                 ushort Table = (ushort)(sender == Out2_Acqueiescent_Angle_button ? 45106 : 45022);
-                SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
+                byte[] SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
                 port.Write(SendBuffer_grid_Out_1, 0, 8);
                 System.Threading.Thread.Sleep(SleepTime);
 
@@ -852,24 +848,24 @@ namespace PMAC201HW
 
                 //解析读取的带编号信息的数据
                 Data_Convert_DirectData Direct_Data_Convertor = new Data_Convert_DirectData();
-                ushort[] Array267 = Direct_Data_Convertor.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
+                ushort[] Coefficient_Data = Direct_Data_Convertor.Data_Of_Parameter_45022_45105_and_45106_45189(Receive_grid);
                 // Only the angle registers 4i+2 and 4i+3 are reset to 25000 and 0. The gains read
                 // from the device are kept.
                 for (int i = 0; i < 21; i++)
                 {
-                    Array267[4 * i + 2] = Out_U_I_Acquiescent_Coefficient_Data[4 * i + 2];
-                    Array267[4 * i + 3] = Out_U_I_Acquiescent_Coefficient_Data[4 * i + 3];
+                    Coefficient_Data[4 * i + 2] = Out_U_I_Acquiescent_Coefficient_Data[4 * i + 2];
+                    Coefficient_Data[4 * i + 3] = Out_U_I_Acquiescent_Coefficient_Data[4 * i + 3];
                 }
-                ushort[] Array267_1 = new ushort[44];
-                ushort[] Array267_2 = new ushort[40];
+                ushort[] Coefficient_Data_1 = new ushort[44];
+                ushort[] Coefficient_Data_2 = new ushort[40];
                 for (int i = 0; i < 84; i++)
                 {
-                    if (i < 44) { Array267_1[i] = Array267[i]; }
-                    else { Array267_2[i - 44] = Array267[i]; }
+                    if (i < 44) { Coefficient_Data_1[i] = Coefficient_Data[i]; }
+                    else { Coefficient_Data_2[i - 44] = Coefficient_Data[i]; }
                 }
                 //编合写编号命令数据并写入
-                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Array267_1);
-                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Array267_2);
+                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Coefficient_Data_1);
+                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Coefficient_Data_2);
                 if (!port.IsOpen) { port.Open(); }
                 port.Write(SendBuffer_1, 0, 99);
                 System.Threading.Thread.Sleep(SleepTime);

@@ -15,7 +15,7 @@ namespace PMAC201HW
             timer = new System.Timers.Timer();
             timer.Elapsed += new System.Timers.ElapsedEventHandler(GetData); //设置Elapsed事件
             // Timer_Interval is in seconds. For example, a value of 2 gives 2000 ms between polls.
-            timer.Interval = (double)(1000*Timer_Interval);                       //设置计时间隔---单位毫秒
+            timer.Interval = 1000*Timer_Interval;                       //设置计时间隔---单位毫秒
             timer.AutoReset = true;                 //设置是执行一次（false）还是一直执行(true）
             timer.Enabled = true;                   //是否执行Elapsed事件
             // Elapsed is raised on the grid's UI thread, so GetData and Update_Data can touch
@@ -116,7 +116,7 @@ namespace PMAC201HW
             Data_Convert_DirectData convert = new Data_Convert_DirectData();
             // The arrays hold 84 entries, enough for the outgoing layout of 21 circuits with 4
             // values each. The incoming path uses only the first 20.
-            float[] data_1st_read = new float[84];
+            float[] Error_Data = new float[84];
             string[] result_str = new string[84];
 
             if (Signal_In_Out == 0)
@@ -126,16 +126,16 @@ namespace PMAC201HW
                 {
                     // The error is a relative magnitude, |measured - reference| / reference. For
                     // example, 221.1 against 220 gives 0.005.
-                    data_1st_read[0] = Math.Abs((data_1st_read_float[0] - Ua_Standard) / Ua_Standard);
-                    data_1st_read[1] = Math.Abs((data_1st_read_float[1] - Ub_Standard) / Ub_Standard);
-                    data_1st_read[2] = Math.Abs((data_1st_read_float[2] - Uc_Standard) / Uc_Standard);
-                    data_1st_read[3] = Math.Abs((data_1st_read_float[3] - Ia_Standard) / Ia_Standard);
-                    data_1st_read[4] = Math.Abs((data_1st_read_float[4] - Ib_Standard) / Ib_Standard);
-                    data_1st_read[5] = Math.Abs((data_1st_read_float[5] - Ic_Standard) / Ic_Standard);
-                    data_1st_read[6] = Math.Abs((data_1st_read_float[6] - In_Standard) / In_Standard);
-                    data_1st_read[7] = Math.Abs((data_1st_read_float[7] - Pa_Standard) / Pa_Standard);
-                    data_1st_read[8] = Math.Abs((data_1st_read_float[8] - Pb_Standard) / Pb_Standard);
-                    data_1st_read[9] = Math.Abs((data_1st_read_float[9] - Pc_Standard) / Pc_Standard);
+                    Error_Data[0] = Math.Abs((data_1st_read_float[0] - Ua_Standard) / Ua_Standard);
+                    Error_Data[1] = Math.Abs((data_1st_read_float[1] - Ub_Standard) / Ub_Standard);
+                    Error_Data[2] = Math.Abs((data_1st_read_float[2] - Uc_Standard) / Uc_Standard);
+                    Error_Data[3] = Math.Abs((data_1st_read_float[3] - Ia_Standard) / Ia_Standard);
+                    Error_Data[4] = Math.Abs((data_1st_read_float[4] - Ib_Standard) / Ib_Standard);
+                    Error_Data[5] = Math.Abs((data_1st_read_float[5] - Ic_Standard) / Ic_Standard);
+                    Error_Data[6] = Math.Abs((data_1st_read_float[6] - In_Standard) / In_Standard);
+                    Error_Data[7] = Math.Abs((data_1st_read_float[7] - Pa_Standard) / Pa_Standard);
+                    Error_Data[8] = Math.Abs((data_1st_read_float[8] - Pb_Standard) / Pb_Standard);
+                    Error_Data[9] = Math.Abs((data_1st_read_float[9] - Pc_Standard) / Pc_Standard);
 
                     // A reference of zero for reactive power would make a relative error
                     // meaningless. Instead the error is fixed at 0.006, so the result depends on
@@ -143,40 +143,40 @@ namespace PMAC201HW
                     // Error_Standard_InComing.
                     if (Qa_Standard != 0)
                     {
-                        data_1st_read[10] = Math.Abs((data_1st_read_float[10] - Qa_Standard) / Qa_Standard);
+                        Error_Data[10] = Math.Abs((data_1st_read_float[10] - Qa_Standard) / Qa_Standard);
                     }
                     else
                     {
-                        data_1st_read[10] = 0.006f;
+                        Error_Data[10] = 0.006f;
                     }
                     if (Qb_Standard != 0)
                     {
-                        data_1st_read[11] = Math.Abs((data_1st_read_float[11] - Qb_Standard) / Qb_Standard);
+                        Error_Data[11] = Math.Abs((data_1st_read_float[11] - Qb_Standard) / Qb_Standard);
                     }
                     else
                     {
-                        data_1st_read[11] = 0.006f;
+                        Error_Data[11] = 0.006f;
                     }
                     if (Qc_Standard != 0)
                     {
-                        data_1st_read[12] = Math.Abs((data_1st_read_float[12] - Qc_Standard) / Qc_Standard);
+                        Error_Data[12] = Math.Abs((data_1st_read_float[12] - Qc_Standard) / Qc_Standard);
                     }
                     else
                     {
-                        data_1st_read[12] = 0.006f;
+                        Error_Data[12] = 0.006f;
                     }
-                    data_1st_read[13] = Math.Abs((data_1st_read_float[13] - Pfa_Standard) / Pfa_Standard);
-                    data_1st_read[14] = Math.Abs((data_1st_read_float[14] - Pfb_Standard) / Pfb_Standard);
-                    data_1st_read[15] = Math.Abs((data_1st_read_float[15] - Pfc_Standard) / Pfc_Standard);
+                    Error_Data[13] = Math.Abs((data_1st_read_float[13] - Pfa_Standard) / Pfa_Standard);
+                    Error_Data[14] = Math.Abs((data_1st_read_float[14] - Pfb_Standard) / Pfb_Standard);
+                    Error_Data[15] = Math.Abs((data_1st_read_float[15] - Pfc_Standard) / Pfc_Standard);
                     // Frequency (16) and entry 19 are compared as absolute differences, not
                     // ratios. Their limits in Error_Standard_InComing are therefore in the
                     // measured unit rather than a fraction. For example, 50.02 against 50.00 gives
                     // 0.02.
-                    data_1st_read[16] = Math.Abs((data_1st_read_float[16] - F_Standard));
-                    data_1st_read[17] = Math.Abs((data_1st_read_float[17] - Ugn_Standard) / Ugn_Standard);
-                    data_1st_read[18] =
+                    Error_Data[16] = Math.Abs((data_1st_read_float[16] - F_Standard));
+                    Error_Data[17] = Math.Abs((data_1st_read_float[17] - Ugn_Standard) / Ugn_Standard);
+                    Error_Data[18] =
                         Math.Abs((data_1st_read_float[18] - Ileak_Standard) / Ileak_Standard);
-                    data_1st_read[19] = Math.Abs(data_1st_read_float[19] - T_Standard);
+                    Error_Data[19] = Math.Abs(data_1st_read_float[19] - T_Standard);
                 }
                 catch
                 {
@@ -190,7 +190,7 @@ namespace PMAC201HW
                     // A value passes when its error is less than or equal to the limit at the same
                     // index, so the limit arrays must line up index for index with the error
                     // arrays.
-                    if (data_1st_read[idx] <= Error_Standard_InComing[idx])
+                    if (Error_Data[idx] <= Error_Standard_InComing[idx])
                     {
                         result_str[idx] = "OK";
                     }
@@ -205,7 +205,7 @@ namespace PMAC201HW
                     for(int idx=0; idx<20; idx++)
                     {
                         dataGridView1.Rows[idx].Cells["仪表"].Value = data_1st_read_float[idx];
-                        dataGridView1.Rows[idx].Cells["误差"].Value = data_1st_read[idx];
+                        dataGridView1.Rows[idx].Cells["误差"].Value = Error_Data[idx];
                         dataGridView1.Rows[idx].Cells["结果"].Value = result_str[idx];
                     }
                 }
@@ -250,7 +250,7 @@ namespace PMAC201HW
                     for (int idx = 0;idx<17;idx++ )
                     {
                         dataGridView1.Rows[idx].Cells["仪表"].Value = data_1st_read_float[idx];
-                        dataGridView1.Rows[idx].Cells["误差"].Value = data_1st_read[idx];
+                        dataGridView1.Rows[idx].Cells["误差"].Value = Error_Data[idx];
                         dataGridView1.Rows[idx].Cells["结果"].Value = result_str[idx];
                     }
                 }
@@ -275,7 +275,7 @@ namespace PMAC201HW
                     for (int idx = 0; idx < 3; idx++)
                     {
                         dataGridView1.Rows[idx].Cells["仪表"].Value = data_1st_read_float[idx+17];
-                        dataGridView1.Rows[idx].Cells["误差"].Value = data_1st_read[idx+17];
+                        dataGridView1.Rows[idx].Cells["误差"].Value = Error_Data[idx+17];
                         dataGridView1.Rows[idx].Cells["结果"].Value = result_str[idx+17];
                     }
                 }
@@ -360,20 +360,20 @@ namespace PMAC201HW
                         // P, Q, Pf, for 21 circuits (84 floats). Circuit k therefore has its
                         // values at 4k to 4k+3. For example, circuit 2 uses indices 8, 9, 10 and
                         // 11.
-                        data_1st_read[4 * idx] = Math.Abs((data_2nd_read_float[4 * idx] - Out_I_Standard) / Out_I_Standard);
-                        data_1st_read[4 * idx + 1] = Math.Abs((data_2nd_read_float[4 * idx + 1] - Out_P_Standard) / Out_P_Standard);
+                        Error_Data[4 * idx] = Math.Abs((data_2nd_read_float[4 * idx] - Out_I_Standard) / Out_I_Standard);
+                        Error_Data[4 * idx + 1] = Math.Abs((data_2nd_read_float[4 * idx + 1] - Out_P_Standard) / Out_P_Standard);
                         if (Out_Q_Standard != 0)
                         {
-                            data_1st_read[4 * idx + 2] = Math.Abs((data_2nd_read_float[4 * idx + 2] - Out_Q_Standard) / Out_Q_Standard);
+                            Error_Data[4 * idx + 2] = Math.Abs((data_2nd_read_float[4 * idx + 2] - Out_Q_Standard) / Out_Q_Standard);
                         }
                         else
                         {
                             // With a zero Q reference, every circuit's Q error is set to 0.021,
                             // and its pass or fail result comes from Error_Standard_OutGoing at
                             // 4k+2.
-                            data_1st_read[4* idx+2] = 0.021f;
+                            Error_Data[4* idx+2] = 0.021f;
                         }
-                        data_1st_read[4 * idx + 3] = Math.Abs((data_2nd_read_float[4 * idx + 3] - Out_Pf_Standard) / Out_Pf_Standard);
+                        Error_Data[4 * idx + 3] = Math.Abs((data_2nd_read_float[4 * idx + 3] - Out_Pf_Standard) / Out_Pf_Standard);
                     }
                 }
                 catch
@@ -383,7 +383,7 @@ namespace PMAC201HW
 
                 for (int idx = 0; idx < 84; idx++)
                 {
-                    if (data_1st_read[idx] <= Error_Standard_OutGoing[idx])
+                    if (Error_Data[idx] <= Error_Standard_OutGoing[idx])
                     {
                         result_str[idx] = "OK";
                     }
@@ -399,19 +399,19 @@ namespace PMAC201HW
                 for (int idx = 0; idx < 21; idx++)
                 {
                     dataGridView1.Rows[idx].Cells["仪表"].Value = data_2nd_read_float[4 * idx];
-                    dataGridView1.Rows[idx].Cells["误差"].Value = data_1st_read[4 * idx];
+                    dataGridView1.Rows[idx].Cells["误差"].Value = Error_Data[4 * idx];
                     dataGridView1.Rows[idx].Cells["结果"].Value = result_str[4 * idx];
 
                     dataGridView1.Rows[idx + 21].Cells["仪表"].Value = data_2nd_read_float[4 * idx + 1];
-                    dataGridView1.Rows[idx + 21].Cells["误差"].Value = data_1st_read[4 * idx + 1];
+                    dataGridView1.Rows[idx + 21].Cells["误差"].Value = Error_Data[4 * idx + 1];
                     dataGridView1.Rows[idx + 21].Cells["结果"].Value = result_str[4 * idx + 1];
 
                     dataGridView1.Rows[idx + 42].Cells["仪表"].Value = data_2nd_read_float[4 * idx+2];
-                    dataGridView1.Rows[idx + 42].Cells["误差"].Value = data_1st_read[4 * idx + 2];
+                    dataGridView1.Rows[idx + 42].Cells["误差"].Value = Error_Data[4 * idx + 2];
                     dataGridView1.Rows[idx + 42].Cells["结果"].Value = result_str[4 * idx + 2];
 
                     dataGridView1.Rows[idx + 63].Cells["仪表"].Value = data_2nd_read_float[4 * idx + 3];
-                    dataGridView1.Rows[idx + 63].Cells["误差"].Value = data_1st_read[4 * idx + 3];
+                    dataGridView1.Rows[idx + 63].Cells["误差"].Value = Error_Data[4 * idx + 3];
                     dataGridView1.Rows[idx + 63].Cells["结果"].Value = result_str[4 * idx + 3];
                 }
 
