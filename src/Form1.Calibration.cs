@@ -50,8 +50,8 @@ namespace PMAC201HW
             if (Signal_In_Out == 0 && Signal_Calibration == 3)
             {
                 // Expanded mode averages only columns 17, 18 and 19 into slots 0, 1 and 2. The
-                // step at line 225 depends on that order: slot 1 goes with Ileak, slot 2 with T
-                // and slot 0 with Ugn.
+                // expanded gain step below depends on that order: slot 1 goes with Ileak, slot 2
+                // with T and slot 0 with Ugn.
                 Calibration_Read_Average_Data = new float[3];
                 for (int i = 2; i < Calibration_Read_Count; i++)
                 {
@@ -228,7 +228,7 @@ namespace PMAC201HW
                     float Angle_Adjust_e = (Calibration_Read_Average_Data[9] * Pc_Standard * 10000 + Calibration_Read_Average_Data[12] * Qc_Standard * 10000) / (Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9] + Calibration_Read_Average_Data[12] * Calibration_Read_Average_Data[12]);
                     float Angle_Adjust_f = (Calibration_Read_Average_Data[9] * Qc_Standard * 10000 - Calibration_Read_Average_Data[12] * Pc_Standard * 10000) / (Calibration_Read_Average_Data[9] * Calibration_Read_Average_Data[9] + Calibration_Read_Average_Data[12] * Calibration_Read_Average_Data[12]);
                     // The scale factor is 25000, so a perfect match writes 25000 and 0. These are
-                    // the same values as the angle defaults restored at line 454.
+                    // the same values as the angle defaults that In_Acquiescent_Angle_button restores.
                     Coefficient_Data[0] = (ushort)(Angle_Adjust_a * (10000 * 2.5f));
                     Coefficient_Data[1] = (ushort)(Angle_Adjust_b * (10000 * 2.5f));
                     Coefficient_Data[2] = (ushort)(Angle_Adjust_c * (10000 * 2.5f));
@@ -256,10 +256,10 @@ namespace PMAC201HW
                     {
                         // Reactive magnitude is sqrt(|(U·I·10)² − P²|). It uses the fixed
                         // Out_U_Standard because there is no averaged voltage column for the
-                        // output circuits. This is a different scaling from the input formula at
-                        // line 184.
+                        // output circuits. This is a different scaling from the incoming angle
+                        // step's formula.
                         Calibration_Read_Average_Data[3 * y + 2] = (float)Math.Sqrt(Math.Abs(Out_U_Standard * Out_U_Standard * Calibration_Read_Average_Data[3 * y] * Calibration_Read_Average_Data[3 * y] * 100 - Calibration_Read_Average_Data[3 * y + 1] * Calibration_Read_Average_Data[3 * y + 1]));
-                        // This is the same complex-division correction as at line 187, calculated
+                        // This is the same complex-division correction as the incoming angle step, worked out
                         // in double to keep precision over 21 groups. Register 4y+2 is the real
                         // part and 4y+3 the imaginary part, both multiplied by 25000.
                         double Angle_Adjust_g = ((double)Calibration_Read_Average_Data[3 * y + 1] * Out_P_Standard * 10000 + (double)Calibration_Read_Average_Data[3 * y + 2] * Out_Q_Standard * 10000) / ((double)Calibration_Read_Average_Data[3 * y + 1] * Calibration_Read_Average_Data[3 * y + 1] + (double)Calibration_Read_Average_Data[3 * y + 2] * Calibration_Read_Average_Data[3 * y + 2]);
@@ -574,7 +574,7 @@ namespace PMAC201HW
             try
             {
                 // These are the default input angle pairs: 25000 and 0 for each phase. Under the
-                // scaling at line 193 each pair is a correction of one, with no phase shift.
+                // angle calibration's scaling each pair is a correction of one, with no phase shift.
                 ushort[] Acquiescent_Parameter = { 25000, 0, 25000, 0, 25000, 0 };
                 Get_RW_Command Request_Command_4 = new Get_RW_Command();
 
@@ -586,7 +586,7 @@ namespace PMAC201HW
                 if (!port.IsOpen) { port.Open(); }
                 byte[] SendBuffer_grid_4 = Request_Command_4.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), 45011, 6, Acquiescent_Parameter);
                 // This is a 23-byte frame for six registers starting at 45011, matching the angle
-                // write at line 240.
+                // calibration write.
                 port.Write(SendBuffer_grid_4, 0, 23);
                 System.Threading.Thread.Sleep(SleepTime);
 
