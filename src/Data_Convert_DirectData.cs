@@ -38,9 +38,6 @@ namespace PMAC201HW
             List[12] = (ushort)((data[27] << 8) | data[28]);
             List[13] = (ushort)((data[29] << 8) | data[30]);
             List[14] = (ushort)((data[31] << 8) | data[32]);
-            List[12] = (ushort)((data[27] << 8) | data[28]);
-            List[13] = (ushort)((data[29] << 8) | data[30]);
-            List[14] = (ushort)((data[31] << 8) | data[32]);
             List[15] = (ushort)((data[33] << 8) | data[34]);
             List[16] = (ushort)((data[35] << 8) | data[36]);
             List[17] = (ushort)((data[37] << 8) | data[38]);
@@ -738,12 +735,11 @@ namespace PMAC201HW
             }
             List[0] = data1_ushort[0];
             List[1] = data1_ushort[1];
-            List[2] = (float)(data1_ushort[2]) / 100f;
-            List[3] = (float)(data1_ushort[3]) / 100f;
-            List[4] = (float)(data1_ushort[4]) / 100f;
+            List[2] = data1_ushort[2] / 100f;
+            List[3] = data1_ushort[3] / 100f;
+            List[4] = data1_ushort[4] / 100f;
 
-            Data_Convert_DirectData D1 = new Data_Convert_DirectData();
-            ushort[] MassMemory_factor = D1.Data_Of_Parameter_40501_40512(data4);
+            ushort[] MassMemory_factor = Data_Of_Parameter_40501_40512(data4);
             double factor0_1 = 10;
             double factor0_01 = 100;
             double factor0_001 = 1000;
@@ -753,7 +749,7 @@ namespace PMAC201HW
                 // then divided by 10000. With 500 × 100 that gives 5.0.
                 List[i + 5] = (data1_ushort[i + 5] * MassMemory_factor[i + 1]) / 10000f;
             }
-            List[17] = (float)(data1_ushort[17]) / 100f;
+            List[17] = data1_ushort[17] / 100f;
 
             double[] MassMemory_Power = new double[4];
             for (int i = 0; i < MassMemory_Power.Length; i++)
@@ -765,10 +761,6 @@ namespace PMAC201HW
                 if (MassMemory_Power[i] - 2147483648 > 0)
                 {
                     MassMemory_Power[i] = -(MassMemory_Power[i] - 2147483648);
-                }
-                else
-                {
-                    MassMemory_Power[i] = MassMemory_Power[i];
                 }
             }
             // Each power value takes the factor of the first channel in its group of three: slots
@@ -839,10 +831,8 @@ namespace PMAC201HW
             // d counts seconds from 1970-01-01. The start point is moved into the current time
             // zone, so the result is local time. For example, d = 86400 gives the start plus one
             // day.
-            DateTime time = DateTime.MinValue;
             DateTime startTime = TimeZone.CurrentTimeZone.ToLocalTime(new System.DateTime(1970, 1, 1));
-            time = startTime.AddSeconds(@d);
-            return time;
+            return startTime.AddSeconds(@d);
         }
 
     }
