@@ -504,40 +504,40 @@ namespace PMAC201HW.Data_checked
 	        }
 
 	        // Same word order and scaling as Read_Rate_kWh, divided in double.
-	        strArray[0] = ((double)(((uint)allenergy[0] + (uint)allenergy[1] * 65536) / 10d)).ToString();
-	        strArray[1] = ((double)(((uint)allenergy[2] + (uint)allenergy[3] * 65536) / 10d)).ToString();
-	        strArray[2] = ((double)(((uint)allenergy[4] + (uint)allenergy[5] * 65536) / 10d)).ToString();
-	        strArray[3] = ((double)(((uint)allenergy[6] + (uint)allenergy[7] * 65536) / 10d)).ToString();
-	        strArray[4] = ((double)(((uint)allenergy[8] + (uint)allenergy[9] * 65536) / 10d)).ToString();
-	        strArray[5] = ((double)(((uint)allenergy[10] + (uint)allenergy[11] * 65536) / 10d)).ToString();
-	        strArray[6] = ((double)(((uint)allenergy[12] + (uint)allenergy[13] * 65536) / 10d)).ToString();
-	        strArray[7] = ((double)(((uint)allenergy[14] + (uint)allenergy[15] * 65536) / 10d)).ToString();
-	        strArray[8] = ((double)(((uint)allenergy[16] + (uint)allenergy[17] * 65536) / 10d)).ToString();
-	        strArray[9] = ((double)(((uint)allenergy[18] + (uint)allenergy[19] * 65536) / 10d)).ToString();
-	        strArray[10] = ((double)(((uint)allenergy[20] + (uint)allenergy[21] * 65536) / 10d)).ToString();
-	        strArray[11] = ((double)(((uint)allenergy[22] + (uint)allenergy[23] * 65536) / 10d)).ToString();
-	        strArray[12] = ((double)(((uint)allenergy[24] + (uint)allenergy[25] * 65536) / 10d)).ToString();
-	        strArray[13] = ((double)(((uint)allenergy[26] + (uint)allenergy[27] * 65536) / 10d)).ToString();
-	        strArray[14] = ((double)(((uint)allenergy[28] + (uint)allenergy[29] * 65536) / 10d)).ToString();
-	        strArray[15] = ((double)(((uint)allenergy[30] + (uint)allenergy[31] * 65536) / 10d)).ToString();
+	        strArray[0] = (((uint)allenergy[0] + (uint)allenergy[1] * 65536) / 10d).ToString();
+	        strArray[1] = (((uint)allenergy[2] + (uint)allenergy[3] * 65536) / 10d).ToString();
+	        strArray[2] = (((uint)allenergy[4] + (uint)allenergy[5] * 65536) / 10d).ToString();
+	        strArray[3] = (((uint)allenergy[6] + (uint)allenergy[7] * 65536) / 10d).ToString();
+	        strArray[4] = (((uint)allenergy[8] + (uint)allenergy[9] * 65536) / 10d).ToString();
+	        strArray[5] = (((uint)allenergy[10] + (uint)allenergy[11] * 65536) / 10d).ToString();
+	        strArray[6] = (((uint)allenergy[12] + (uint)allenergy[13] * 65536) / 10d).ToString();
+	        strArray[7] = (((uint)allenergy[14] + (uint)allenergy[15] * 65536) / 10d).ToString();
+	        strArray[8] = (((uint)allenergy[16] + (uint)allenergy[17] * 65536) / 10d).ToString();
+	        strArray[9] = (((uint)allenergy[18] + (uint)allenergy[19] * 65536) / 10d).ToString();
+	        strArray[10] = (((uint)allenergy[20] + (uint)allenergy[21] * 65536) / 10d).ToString();
+	        strArray[11] = (((uint)allenergy[22] + (uint)allenergy[23] * 65536) / 10d).ToString();
+	        strArray[12] = (((uint)allenergy[24] + (uint)allenergy[25] * 65536) / 10d).ToString();
+	        strArray[13] = (((uint)allenergy[26] + (uint)allenergy[27] * 65536) / 10d).ToString();
+	        strArray[14] = (((uint)allenergy[28] + (uint)allenergy[29] * 65536) / 10d).ToString();
+	        strArray[15] = (((uint)allenergy[30] + (uint)allenergy[31] * 65536) / 10d).ToString();
 
 	        // Indexes 16 to 31 come from registers 32 to 63, the Eq half of the block.
-	        strArray[16] = ((double)(((uint)allenergy[32] + (uint)allenergy[33] * 65536) / 10d)).ToString();
-	        strArray[17] = ((double)(((uint)allenergy[34] + (uint)allenergy[35] * 65536) / 10d)).ToString();
-	        strArray[18] = ((double)(((uint)allenergy[36] + (uint)allenergy[37] * 65536) / 10d)).ToString();
-	        strArray[19] = ((double)(((uint)allenergy[38] + (uint)allenergy[39] * 65536) / 10d)).ToString();
-	        strArray[20] = ((double)(((uint)allenergy[40] + (uint)allenergy[41] * 65536) / 10d)).ToString();
-	        strArray[21] = ((double)(((uint)allenergy[42] + (uint)allenergy[43] * 65536) / 10d)).ToString();
-	        strArray[22] = ((double)(((uint)allenergy[44] + (uint)allenergy[45] * 65536) / 10d)).ToString();
-	        strArray[23] = ((double)(((uint)allenergy[46] + (uint)allenergy[47] * 65536) / 10d)).ToString();
-	        strArray[24] = ((double)(((uint)allenergy[48] + (uint)allenergy[49] * 65536) / 10d)).ToString();
-	        strArray[25] = ((double)(((uint)allenergy[50] + (uint)allenergy[51] * 65536) / 10d)).ToString();
-	        strArray[26] = ((double)(((uint)allenergy[52] + (uint)allenergy[53] * 65536) / 10d)).ToString();
-	        strArray[27] = ((double)(((uint)allenergy[54] + (uint)allenergy[55] * 65536) / 10d)).ToString();
-	        strArray[28] = ((double)(((uint)allenergy[56] + (uint)allenergy[57] * 65536) / 10d)).ToString();
-	        strArray[29] = ((double)(((uint)allenergy[58] + (uint)allenergy[59] * 65536) / 10d)).ToString();
-	        strArray[30] = ((double)(((uint)allenergy[60] + (uint)allenergy[61] * 65536) / 10d)).ToString();
-	        strArray[31] = ((double)(((uint)allenergy[62] + (uint)allenergy[63] * 65536) / 10d)).ToString();
+	        strArray[16] = (((uint)allenergy[32] + (uint)allenergy[33] * 65536) / 10d).ToString();
+	        strArray[17] = (((uint)allenergy[34] + (uint)allenergy[35] * 65536) / 10d).ToString();
+	        strArray[18] = (((uint)allenergy[36] + (uint)allenergy[37] * 65536) / 10d).ToString();
+	        strArray[19] = (((uint)allenergy[38] + (uint)allenergy[39] * 65536) / 10d).ToString();
+	        strArray[20] = (((uint)allenergy[40] + (uint)allenergy[41] * 65536) / 10d).ToString();
+	        strArray[21] = (((uint)allenergy[42] + (uint)allenergy[43] * 65536) / 10d).ToString();
+	        strArray[22] = (((uint)allenergy[44] + (uint)allenergy[45] * 65536) / 10d).ToString();
+	        strArray[23] = (((uint)allenergy[46] + (uint)allenergy[47] * 65536) / 10d).ToString();
+	        strArray[24] = (((uint)allenergy[48] + (uint)allenergy[49] * 65536) / 10d).ToString();
+	        strArray[25] = (((uint)allenergy[50] + (uint)allenergy[51] * 65536) / 10d).ToString();
+	        strArray[26] = (((uint)allenergy[52] + (uint)allenergy[53] * 65536) / 10d).ToString();
+	        strArray[27] = (((uint)allenergy[54] + (uint)allenergy[55] * 65536) / 10d).ToString();
+	        strArray[28] = (((uint)allenergy[56] + (uint)allenergy[57] * 65536) / 10d).ToString();
+	        strArray[29] = (((uint)allenergy[58] + (uint)allenergy[59] * 65536) / 10d).ToString();
+	        strArray[30] = (((uint)allenergy[60] + (uint)allenergy[61] * 65536) / 10d).ToString();
+	        strArray[31] = (((uint)allenergy[62] + (uint)allenergy[63] * 65536) / 10d).ToString();
 
 	        return strArray;
 

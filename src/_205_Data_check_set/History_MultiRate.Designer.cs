@@ -2423,10 +2423,6 @@ namespace PMAC201HW._205_Data_check_set
                 {
                     max_P_data[i] = (short)(-((ushort)max_P_data[i] - 32768));
                 }
-                else
-                {
-                    max_P_data[i] = max_P_data[i];
-                }
             }
             //17
             for (int i = 0; i < 32; i++)
@@ -2447,10 +2443,6 @@ namespace PMAC201HW._205_Data_check_set
                 if (i < 12 && ((ushort)max_P_data17[i] - 32767) > 0)
                 {
                     max_P_data17[i] = (short)(-((ushort)max_P_data17[i] - 32768));
-                }
-                else
-                {
-                    max_P_data17[i] = max_P_data17[i];
                 }
             }
 
@@ -2474,10 +2466,6 @@ namespace PMAC201HW._205_Data_check_set
                 if (i < 12 && ((ushort)max_P_data33[i] - 32767) > 0)
                 {
                     max_P_data33[i] = (short)(-((ushort)max_P_data33[i] - 32768));
-                }
-                else
-                {
-                    max_P_data33[i] = max_P_data33[i];
                 }
             }
 
@@ -2557,10 +2545,6 @@ namespace PMAC201HW._205_Data_check_set
                 {
                     max_P_time[i] = -(max_P_time[i] - 2147483648);
                 }
-                else
-                {
-                    max_P_time[i] = max_P_time[i];
-                }
             }
             textBox_MaxDemand_P_13.Text = ((double)max_P_time[0] * Out_CT[1] / K_CT_p0).ToString();
             textBox_MaxDemand_P_14.Text = ((double)max_P_time[1] * Out_CT[4] / K_CT_p0).ToString();
@@ -2636,10 +2620,6 @@ namespace PMAC201HW._205_Data_check_set
                 if ((max_P_time17[i] - 2147483648) > 0)
                 {
                     max_P_time17[i] = -(max_P_time17[i] - 2147483648);
-                }
-                else
-                {
-                    max_P_time17[i] = max_P_time17[i];
                 }
             }
             textBox_MaxDemand_P_29.Text = ((double)max_P_time17[0] * Out_CT[1] / K_CT_p0).ToString();
@@ -2717,10 +2697,6 @@ namespace PMAC201HW._205_Data_check_set
                 if ((max_P_time33[i] - 2147483648) > 0)
                 {
                     max_P_time33[i] = -(max_P_time33[i] - 2147483648);
-                }
-                else
-                {
-                    max_P_time33[i] = max_P_time33[i];
                 }
             }
             textBox_MaxDemand_P_45.Text = ((double)max_P_time33[0] * Out_CT[1] / K_CT_p0).ToString();

@@ -202,7 +202,6 @@ namespace PMAC201HW._205_Data_check_set
                             {
                                 Temp_State_CsvOutput = false;
                                 progressBar1.Visible = false;
-                                progressBar1.Visible = false;
                                 groupBox4.Enabled = true;
                                 button_Read.Enabled = true;
                                 button_Save_CSV.Enabled = true;
@@ -509,10 +508,6 @@ namespace PMAC201HW._205_Data_check_set
                 {
                     am[j] = (short)(-((UInt16)am[j] - 32768));
                 }
-                else
-                {
-                    am[j] = am[j];
-                }
             }
             double[] am_1 = new double[4];
             for (int j = 0; j < am_1.Length; j++)
@@ -525,10 +520,6 @@ namespace PMAC201HW._205_Data_check_set
                 if (am_1[j] - 2147483648 > 0)
                 {
                     am_1[j] = -(am_1[j] - 2147483648);
-                }
-                else
-                {
-                    am_1[j] = am_1[j];
                 }
             }
             for (int j = 0; j < 16; j++)
