@@ -362,23 +362,23 @@ namespace PMAC201HW._205_Data_check_set
 
         private void Modify_button_Click(object sender, EventArgs e)
 		{
-			ushort num = 0;
-			ushort num2 = 0;
-			ushort num3 = 0;
-			ushort num4 = 0;
-			ushort num5 = 0;
-			ushort num6 = 0;
+			ushort Year = 0;
+			ushort Month = 0;
+			ushort Day = 0;
+			ushort Hour = 0;
+			ushort Minute = 0;
+			ushort Second = 0;
 			try
 			{
 				// The year is cut to its last two digits, so 2024 becomes 24. After this the year
-				// check "num > 99" can never fail.
-				num = (ushort)(Convert.ToUInt16(this.Year_textBox.Text) % 100);
-				num2 = Convert.ToUInt16(this.Month_textBox.Text);
-				num3 = Convert.ToUInt16(this.Day_textBox.Text);
-				num4 = Convert.ToUInt16(this.Hour_textBox.Text);
-				num5 = Convert.ToUInt16(this.Minute_textBox.Text);
-				num6 = Convert.ToUInt16(this.Second_textBox.Text);
-				if (num > 99 || num2 < 1 || num2 > 12 || num3 < 1 || num3 > 31 || num4 > 23 || num5 > 59 || num6 > 59)
+				// check "Year > 99" can never fail.
+				Year = (ushort)(Convert.ToUInt16(this.Year_textBox.Text) % 100);
+				Month = Convert.ToUInt16(this.Month_textBox.Text);
+				Day = Convert.ToUInt16(this.Day_textBox.Text);
+				Hour = Convert.ToUInt16(this.Hour_textBox.Text);
+				Minute = Convert.ToUInt16(this.Minute_textBox.Text);
+				Second = Convert.ToUInt16(this.Second_textBox.Text);
+				if (Year > 99 || Month < 1 || Month > 12 || Day < 1 || Day > 31 || Hour > 23 || Minute > 59 || Second > 59)
 				{
 					if (Form1.Is_Chinese)
 					{
@@ -422,20 +422,20 @@ namespace PMAC201HW._205_Data_check_set
 				// Any bytes still waiting on the port are read and thrown away first, so the reply
 				// checked below holds only the answer to this command.
 				int bytesToRead = this.port.BytesToRead;
-				byte[] array = new byte[bytesToRead];
-				this.port.Read(array, 0, bytesToRead);
-				ushort[] array2 = new ushort[6];
+				byte[] buffer = new byte[bytesToRead];
+				this.port.Read(buffer, 0, bytesToRead);
+				ushort[] clock = new ushort[6];
 				try
 				{
 					// The registers go out lowest first as seconds, minutes, hours, day, month and
 					// year. Meter_Timer reads them back by the same index, so both orders must
 					// change together.
-					array2[0] = num6;
-					array2[1] = num5;
-					array2[2] = num4;
-					array2[3] = num3;
-					array2[4] = num2;
-					array2[5] = num;
+					clock[0] = Second;
+					clock[1] = Minute;
+					clock[2] = Hour;
+					clock[3] = Day;
+					clock[4] = Month;
+					clock[5] = Year;
 				}
 				catch
 				{
@@ -455,17 +455,17 @@ namespace PMAC201HW._205_Data_check_set
 				}
 				Get_RW_Command get_RW_Command = new Get_RW_Command();
 				// The six registers start at 49014, the same address Meter_Timer reads.
-				byte[] array3 = get_RW_Command.GetWriteCommand(this.addr, 49014, 6, array2);
+				byte[] command = get_RW_Command.GetWriteCommand(this.addr, 49014, 6, clock);
 				// The byte counts 21 here and 8 in Meter_Timer are fixed to frames for six
 				// registers. If the register count changes, these lengths must change with it.
-				this.port.Write(array3, 0, 21);
+				this.port.Write(command, 0, 21);
 				// The wait follows the baud rate, as sleeptime does for the polling. A reply whose
 				// function code is not 16 is the meter's exception reply: the write was refused.
 				Thread.Sleep(this.sleeptime);
 				int bytesToRead2 = this.port.BytesToRead;
-				byte[] array4 = new byte[bytesToRead2];
-				this.port.Read(array4, 0, bytesToRead2);
-				if (bytesToRead2 == 0 || array4[1] != 16)
+				byte[] reply = new byte[bytesToRead2];
+				this.port.Read(reply, 0, bytesToRead2);
+				if (bytesToRead2 == 0 || reply[1] != 16)
 				{
 					if (Form1.Is_Chinese)
 					{
@@ -582,44 +582,44 @@ namespace PMAC201HW._205_Data_check_set
 				byte[] buffer = new byte[bytesToRead];
 				this.port.Read(buffer, 0, bytesToRead);
 				Get_RW_Command get_RW_Command = new Get_RW_Command();
-				byte[] array = get_RW_Command.GetReadCommand(this.addr, 49014, 6);
+				byte[] command = get_RW_Command.GetReadCommand(this.addr, 49014, 6);
 				if (!this.port.IsOpen)
 				{
 					this.port.Open();
 				}
-				this.port.Write(array, 0, 8);
+				this.port.Write(command, 0, 8);
 				Thread.Sleep(this.sleeptime);
 				int bytesToRead2 = this.port.BytesToRead;
-				byte[] array2 = new byte[bytesToRead2];
-				this.port.Read(array2, 0, bytesToRead2);
+				byte[] reply = new byte[bytesToRead2];
+				this.port.Read(reply, 0, bytesToRead2);
 				this.port.Close();
-				ushort[] array3 = new ushort[6];
+				ushort[] clock = new ushort[6];
 				// Reply bytes 3 to 14 hold six 16-bit registers, high byte first, in the same
 				// order they were written: seconds, minutes, hours, day, month, two-digit year.
-				array3[0] = (ushort)((int)array2[3] << 8 | (int)array2[4]);
-				array3[1] = (ushort)((int)array2[5] << 8 | (int)array2[6]);
-				array3[2] = (ushort)((int)array2[7] << 8 | (int)array2[8]);
-				array3[3] = (ushort)((int)array2[9] << 8 | (int)array2[10]);
-				array3[4] = (ushort)((int)array2[11] << 8 | (int)array2[12]);
-				array3[5] = (ushort)((int)array2[13] << 8 | (int)array2[14]);
+				clock[0] = (ushort)(reply[3] << 8 | reply[4]);
+				clock[1] = (ushort)(reply[5] << 8 | reply[6]);
+				clock[2] = (ushort)(reply[7] << 8 | reply[8]);
+				clock[3] = (ushort)(reply[9] << 8 | reply[10]);
+				clock[4] = (ushort)(reply[11] << 8 | reply[12]);
+				clock[5] = (ushort)(reply[13] << 8 | reply[14]);
 				// A one-digit year needs an extra "0" after "20", so 5 shows as 2005 and 24 as
 				// 2024. The other fields are not padded, so 9:05:03 shows as "9:5:3".
-				if (array3[5].ToString().Length == 1)
+				if (clock[5].ToString().Length == 1)
 				{
 					this.label14.Text = string.Concat(new string[]
 					{
 						"200",
-						array3[5].ToString(),
+						clock[5].ToString(),
 						"-",
-						array3[4].ToString(),
+						clock[4].ToString(),
 						"-",
-						array3[3].ToString(),
+						clock[3].ToString(),
 						"  ",
-						array3[2].ToString(),
+						clock[2].ToString(),
 						":",
-						array3[1].ToString(),
+						clock[1].ToString(),
 						":",
-						array3[0].ToString()
+						clock[0].ToString()
 					});
 				}
 				else
@@ -627,17 +627,17 @@ namespace PMAC201HW._205_Data_check_set
 					this.label14.Text = string.Concat(new string[]
 					{
 						"20",
-						array3[5].ToString(),
+						clock[5].ToString(),
 						"-",
-						array3[4].ToString(),
+						clock[4].ToString(),
 						"-",
-						array3[3].ToString(),
+						clock[3].ToString(),
 						"  ",
-						array3[2].ToString(),
+						clock[2].ToString(),
 						":",
-						array3[1].ToString(),
+						clock[1].ToString(),
 						":",
-						array3[0].ToString()
+						clock[0].ToString()
 					});
 				}
 			}
