@@ -1251,19 +1251,19 @@ namespace PMAC201HW
                 // 7 + 2*7 + 2 = 23 bytes is the frame length for writing 7 registers: 7 bytes of
                 // header, 2 bytes per register and 2 bytes at the end. The Write call below sends
                 // exactly this many bytes.
-                byte[] ReadCommand_int16 = new byte[7 + 2 * 7 + 2];
+                byte[] WriteCommand_int16 = new byte[7 + 2 * 7 + 2];
                 if (Signal == 1)
                 {
                     // The register start must match the one Read uses for the same Signal, 42216
                     // for CT1. Otherwise the read-back would show a different block.
-                    ReadCommand_int16 = GRC.GetWriteCommand(PAI.Addr, 42216, 7, ToSend_TMP);
+                    WriteCommand_int16 = GRC.GetWriteCommand(PAI.Addr, 42216, 7, ToSend_TMP);
                 }
                 else if (Signal == 2)
                 {
                     // 42223 is 42216 + 7, which directly follows the seven CT1 registers.
-                    ReadCommand_int16 = GRC.GetWriteCommand(PAI.Addr, 42223, 7, ToSend_TMP);
+                    WriteCommand_int16 = GRC.GetWriteCommand(PAI.Addr, 42223, 7, ToSend_TMP);
                 }
-                PAI.Port.Write(ReadCommand_int16, 0, 7 + 2 * 7 + 2);
+                PAI.Port.Write(WriteCommand_int16, 0, 7 + 2 * 7 + 2);
 
                 //  延时
                 System.Threading.Thread.Sleep(Form1.SleepTime);

@@ -142,22 +142,22 @@ namespace PMAC201HW
                 //UFD2[7],UFD2[8]: 日期；		UFD2[9],UFD2[10]: 小时；
                 //UFD2[11],UFD2[12]: 分钟；		UFD2[13],UFD2[14]: 秒钟；
 
-                ushort[] One_Minute_Power_Information = new ushort[6];
+                ushort[] Meter_Time = new ushort[6];
                 // Each field is a big-endian register after a 3-byte reply header, so the 6 values
                 // sit in bytes 3..14.
-                One_Minute_Power_Information[0] = (ushort)(UFD2[3] << 8 | UFD2[4]);
-                One_Minute_Power_Information[1] = (ushort)(UFD2[5] << 8 | UFD2[6]);
-                One_Minute_Power_Information[2] = (ushort)(UFD2[7] << 8 | UFD2[8]);
-                One_Minute_Power_Information[3] = (ushort)(UFD2[9] << 8 | UFD2[10]);
-                One_Minute_Power_Information[4] = (ushort)(UFD2[11] << 8 | UFD2[12]);
-                One_Minute_Power_Information[5] = (ushort)(UFD2[13] << 8 | UFD2[14]);
+                Meter_Time[0] = (ushort)(UFD2[3] << 8 | UFD2[4]);
+                Meter_Time[1] = (ushort)(UFD2[5] << 8 | UFD2[6]);
+                Meter_Time[2] = (ushort)(UFD2[7] << 8 | UFD2[8]);
+                Meter_Time[3] = (ushort)(UFD2[9] << 8 | UFD2[10]);
+                Meter_Time[4] = (ushort)(UFD2[11] << 8 | UFD2[12]);
+                Meter_Time[5] = (ushort)(UFD2[13] << 8 | UFD2[14]);
 
-                ushort Year = One_Minute_Power_Information[0];   //年份
-                ushort Month = One_Minute_Power_Information[1];  //月份
-                ushort Day = One_Minute_Power_Information[2];   //日期
-                ushort Hour = One_Minute_Power_Information[3];    //小时
-                ushort Minute = One_Minute_Power_Information[4];    //分钟
-                ushort Second = One_Minute_Power_Information[5];    //秒钟
+                ushort Year = Meter_Time[0];   //年份
+                ushort Month = Meter_Time[1];  //月份
+                ushort Day = Meter_Time[2];   //日期
+                ushort Hour = Meter_Time[3];    //小时
+                ushort Minute = Meter_Time[4];    //分钟
+                ushort Second = Meter_Time[5];    //秒钟
 
                 // The meter returns the year as a two-digit number; one digit needs "200" in front
                 // to keep four digits, for example 5 becomes 2005 and 15 becomes 2015.
@@ -195,9 +195,9 @@ namespace PMAC201HW
                 byte[] UFD12 = new byte[BytesToRead1];
                 PAI.Port.Read(UFD12, 0, BytesToRead1);
                 Get_RW_Command RWC = new Get_RW_Command();
-                byte[] RTime = RWC.GetReadCommand(PAI.Addr, 42240, 8);
+                byte[] RCommand = RWC.GetReadCommand(PAI.Addr, 42240, 8);
                 // The read command is always 8 bytes, whatever register count is asked for.
-                PAI.Port.Write(RTime, 0, 8);
+                PAI.Port.Write(RCommand, 0, 8);
                 Thread.Sleep(250);
                 int UFD3 = PAI.Port.BytesToRead;
                 byte[] UFD4 = new byte[UFD3];    //串口返回的数据长度
@@ -211,8 +211,8 @@ namespace PMAC201HW
                 int BytesToRead2 = PAI.Port.BytesToRead;
                 byte[] UFD14 = new byte[BytesToRead2];
                 PAI.Port.Read(UFD14, 0, BytesToRead2);
-                byte[] RTime_2 = RWC.GetReadCommand(PAI.Addr, 42001, 13);
-                PAI.Port.Write(RTime_2, 0, 8);
+                byte[] RCommand_2 = RWC.GetReadCommand(PAI.Addr, 42001, 13);
+                PAI.Port.Write(RCommand_2, 0, 8);
                 Thread.Sleep(200);
                 int UFD5 = PAI.Port.BytesToRead;
                 // An empty reply to the second read is reported as a lost link and leaves the form
