@@ -4,7 +4,7 @@ namespace PMAC201HW
     {
         private const byte READ = 3;
         private const byte WRITE = 16;
-        private const byte Realycontrol = 0x5;
+        private const byte Relaycontrol = 0x5;
         public byte[] GetReadCommand(int addr, ushort RegisterAddr, int length)
         { 
             byte[] readByte = new byte[8];
@@ -17,11 +17,11 @@ namespace PMAC201HW
             readByte[3] = (byte)(tempregisterAddr);
             readByte[4] = (byte)(length >> 8);
             readByte[5] = (byte)(length);
-            CRC16 ss = new CRC16();
+            CRC16 crc16 = new CRC16();
             // CRC covers only the six header bytes; it is stored high byte first in bytes 6 and 7.
-            ushort Data = ss.CalculateCrc16(readByte, 6);
-            readByte[6] = (byte)(Data >> 8);
-            readByte[7] = (byte)(Data);
+            ushort Crc = crc16.CalculateCrc16(readByte, 6);
+            readByte[6] = (byte)(Crc >> 8);
+            readByte[7] = (byte)(Crc);
             return readByte;
         }
 
@@ -49,14 +49,14 @@ namespace PMAC201HW
                 writeByte[8 + i * 2] = (byte)(sendByte[i]);
             }
             //计算校验 check = check _module
-            CRC16 ss = new CRC16();
+            CRC16 crc16 = new CRC16();
             // Checksum spans every byte before the two CRC bytes: 7 header bytes plus 2*num data
             // bytes.
-            ushort Data = ss.CalculateCrc16(writeByte, 7 + (num) * 2);
+            ushort Crc = crc16.CalculateCrc16(writeByte, 7 + (num) * 2);
             writeByte[7 + (num) * 2] =
 
-              (byte)(Data >> 8);
-            writeByte[8 + num * 2] = (byte)(Data);
+              (byte)(Crc >> 8);
+            writeByte[8 + num * 2] = (byte)(Crc);
             return writeByte;
         }
         /// <summary>
@@ -76,8 +76,8 @@ namespace PMAC201HW
             writeByte[4] = (byte)((num+1) >> 8);
             writeByte[5] = (byte)(num + 1);
             writeByte[6] = (byte)((num+1) * 2);
-            writeByte[7] = (byte)(0x0);
-            writeByte[8] = (byte)(0xC9);
+            writeByte[7] = 0x0;
+            writeByte[8] = 0xC9;
             //write data in
             for (int i = 0; i < num; i++)
             {
@@ -85,39 +85,39 @@ namespace PMAC201HW
                 writeByte[10 + i * 2] = (byte)(sendByte[i]);
             }
             //计算校验 check = check _module
-            CRC16 ss = new CRC16();
+            CRC16 crc16 = new CRC16();
             // Length 7+(num+1)*2 covers the header, the fixed word and the data, and ends just
             // before the CRC at offset 9+num*2.
-            ushort Data = ss.CalculateCrc16(writeByte, 7 + (num+1) * 2);
+            ushort Crc = crc16.CalculateCrc16(writeByte, 7 + (num+1) * 2);
             writeByte[9 + (num ) * 2] =
 
-              (byte)(Data >> 8);
-            writeByte[10 + num * 2] = (byte)(Data);
+              (byte)(Crc >> 8);
+            writeByte[10 + num * 2] = (byte)(Crc);
             return writeByte;
         }
-        public byte[] GetReadCommand_Of_Relaycontrol(int addr, ushort relayNum, string changge)
+        public byte[] GetReadCommand_Of_Relaycontrol(int addr, ushort relayNum, string change)
         {
             byte[] readByte = new byte[8];
             readByte[0] = (byte)(addr);
-            readByte[1] = (byte)(Realycontrol);
+            readByte[1] = Relaycontrol;
             readByte[2] = (byte)(relayNum >> 8);
             readByte[3] = (byte)(relayNum);
             // Any string other than "on" or "off" leaves bytes 4 and 5 at zero, the same as "off".
             // The comparison is case-sensitive.
-            if (changge == "on")
+            if (change == "on")
             {
-                readByte[4] = (byte)(0xFF);
-                readByte[5] = (byte)(0x00);
+                readByte[4] = 0xFF;
+                readByte[5] = 0x00;
             }
-            if (changge == "off")
+            if (change == "off")
             {
-                readByte[4] = (byte)(0x00);
-                readByte[5] = (byte)(0x00);
+                readByte[4] = 0x00;
+                readByte[5] = 0x00;
             }
-            CRC16 ss = new CRC16();
-            ushort Data = ss.CalculateCrc16(readByte, 6);
-            readByte[6] = (byte)(Data >> 8);
-            readByte[7] = (byte)(Data);
+            CRC16 crc16 = new CRC16();
+            ushort Crc = crc16.CalculateCrc16(readByte, 6);
+            readByte[6] = (byte)(Crc >> 8);
+            readByte[7] = (byte)(Crc);
             return readByte;
         }
  
