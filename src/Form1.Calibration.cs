@@ -680,7 +680,7 @@ namespace PMAC201HW
             Out_Calibration_Parameter_2.ShowDialog();
         }
         
-        private void Out1_Acqueiescent_Ratio_button_Click(object sender, EventArgs e)
+        private void Out_Acqueiescent_Ratio_button_Click(object sender, EventArgs e)
         {
             try
             {
@@ -715,7 +715,7 @@ namespace PMAC201HW
                                                            24720, 38800, 25000, 0, 
                                                            24720, 38800, 25000, 0, 
                                                            24720, 38800, 25000, 0};
-                Get_RW_Command Request_Command_Out_1 = new Get_RW_Command();
+                Get_RW_Command Request_Command_Out = new Get_RW_Command();
 
                 if (!port.IsOpen) { port.Open(); }
                 int n = port.BytesToRead;
@@ -726,8 +726,8 @@ namespace PMAC201HW
                 ushort Table = (ushort)(sender == Out2_Acqueiescent_Ratio_button ? 45106 : 45022);
                 // The block is read first so that the angle registers, which are not reset, are
                 // written back unchanged along with the restored gains.
-                byte[] SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
-                port.Write(SendBuffer_grid_Out_1, 0, 8);
+                byte[] SendBuffer_grid_Out = Request_Command_Out.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
+                port.Write(SendBuffer_grid_Out, 0, 8);
                 System.Threading.Thread.Sleep(SleepTime);
 
                 int nn = port.BytesToRead;
@@ -753,10 +753,10 @@ namespace PMAC201HW
                     else { Coefficient_Data_2[i - 44] = Coefficient_Data[i]; }
                 }
                 //编合写编号命令数据并写入
-                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Coefficient_Data_1);
+                byte[] SendBuffer_1 = Request_Command_Out.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Coefficient_Data_1);
                 // These are the same 44/40 split and start addresses (table and table + 44) as the
                 // calibration write.
-                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Coefficient_Data_2);
+                byte[] SendBuffer_2 = Request_Command_Out.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Coefficient_Data_2);
                 if (!port.IsOpen) { port.Open(); }
                 port.Write(SendBuffer_1, 0,99);
                 System.Threading.Thread.Sleep(SleepTime);
@@ -796,7 +796,7 @@ namespace PMAC201HW
                 return;
             }
         }
-        private void Out1_Acqueiescent_Angle_button_Click(object sender, EventArgs e)
+        private void Out_Acqueiescent_Angle_button_Click(object sender, EventArgs e)
         {
             try
             {
@@ -828,7 +828,7 @@ namespace PMAC201HW
                                                            24720, 38800, 25000, 0, 
                                                            24720, 38800, 25000, 0, 
                                                            24720, 38800, 25000, 0};
-                Get_RW_Command Request_Command_Out_1 = new Get_RW_Command();
+                Get_RW_Command Request_Command_Out = new Get_RW_Command();
 
                 if (!port.IsOpen) { port.Open(); }
                 int n = port.BytesToRead;
@@ -837,8 +837,8 @@ namespace PMAC201HW
 
                 // The table of the pressed button: 45022 for output circuit 1, 45106 for 2.
                 ushort Table = (ushort)(sender == Out2_Acqueiescent_Angle_button ? 45106 : 45022);
-                byte[] SendBuffer_grid_Out_1 = Request_Command_Out_1.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
-                port.Write(SendBuffer_grid_Out_1, 0, 8);
+                byte[] SendBuffer_grid_Out = Request_Command_Out.GetReadCommand(System.Convert.ToInt32(Addr_textBox.Text), Table, 84);
+                port.Write(SendBuffer_grid_Out, 0, 8);
                 System.Threading.Thread.Sleep(SleepTime);
 
                 int nn = port.BytesToRead;
@@ -864,8 +864,8 @@ namespace PMAC201HW
                     else { Coefficient_Data_2[i - 44] = Coefficient_Data[i]; }
                 }
                 //编合写编号命令数据并写入
-                byte[] SendBuffer_1 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Coefficient_Data_1);
-                byte[] SendBuffer_2 = Request_Command_Out_1.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Coefficient_Data_2);
+                byte[] SendBuffer_1 = Request_Command_Out.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), Table, 44, Coefficient_Data_1);
+                byte[] SendBuffer_2 = Request_Command_Out.GetWriteCommand_with_code(System.Convert.ToInt32(Addr_textBox.Text), (ushort)(Table + 44), 40, Coefficient_Data_2);
                 if (!port.IsOpen) { port.Open(); }
                 port.Write(SendBuffer_1, 0, 99);
                 System.Threading.Thread.Sleep(SleepTime);

@@ -455,7 +455,7 @@ namespace PMAC201HW
             this.Out1_Acqueiescent_Ratio_button.TabIndex = 5;
             this.Out1_Acqueiescent_Ratio_button.Text = "恢复默认比差";
             this.Out1_Acqueiescent_Ratio_button.UseVisualStyleBackColor = true;
-            this.Out1_Acqueiescent_Ratio_button.Click += new System.EventHandler(this.Out1_Acqueiescent_Ratio_button_Click);
+            this.Out1_Acqueiescent_Ratio_button.Click += new System.EventHandler(this.Out_Acqueiescent_Ratio_button_Click);
             // 
             // Out1_Acqueiescent_Angle_button
             // 
@@ -465,7 +465,7 @@ namespace PMAC201HW
             this.Out1_Acqueiescent_Angle_button.TabIndex = 6;
             this.Out1_Acqueiescent_Angle_button.Text = "恢复默认角差";
             this.Out1_Acqueiescent_Angle_button.UseVisualStyleBackColor = true;
-            this.Out1_Acqueiescent_Angle_button.Click += new System.EventHandler(this.Out1_Acqueiescent_Angle_button_Click);
+            this.Out1_Acqueiescent_Angle_button.Click += new System.EventHandler(this.Out_Acqueiescent_Angle_button_Click);
             // 
             // tabPage_Out2
             // 
@@ -541,7 +541,7 @@ namespace PMAC201HW
             this.Out2_Acqueiescent_Ratio_button.TabIndex = 5;
             this.Out2_Acqueiescent_Ratio_button.Text = "恢复默认比差";
             this.Out2_Acqueiescent_Ratio_button.UseVisualStyleBackColor = true;
-            this.Out2_Acqueiescent_Ratio_button.Click += new System.EventHandler(this.Out1_Acqueiescent_Ratio_button_Click);
+            this.Out2_Acqueiescent_Ratio_button.Click += new System.EventHandler(this.Out_Acqueiescent_Ratio_button_Click);
             // 
             // Out2_Acqueiescent_Angle_button
             // 
@@ -551,7 +551,7 @@ namespace PMAC201HW
             this.Out2_Acqueiescent_Angle_button.TabIndex = 6;
             this.Out2_Acqueiescent_Angle_button.Text = "恢复默认角差";
             this.Out2_Acqueiescent_Angle_button.UseVisualStyleBackColor = true;
-            this.Out2_Acqueiescent_Angle_button.Click += new System.EventHandler(this.Out1_Acqueiescent_Angle_button_Click);
+            this.Out2_Acqueiescent_Angle_button.Click += new System.EventHandler(this.Out_Acqueiescent_Angle_button_Click);
             // 
             // label_DI1_State
             // 
