@@ -119,8 +119,8 @@ namespace PMAC201HW
                 // Whatever is waiting in the receive buffer is read and thrown away before the
                 // request, so an old reply is not taken as the new one.
                 int BytesToRead = PAI.Port.BytesToRead;
-                byte[] UFD = new byte[BytesToRead];
-                PAI.Port.Read(UFD, 0, BytesToRead);
+                byte[] Stale_Bytes = new byte[BytesToRead];
+                PAI.Port.Read(Stale_Bytes, 0, BytesToRead);
 
                 Get_RW_Command RWC = new Get_RW_Command();
 
@@ -133,24 +133,24 @@ namespace PMAC201HW
                 // The reply is collected after a fixed wait instead of a known length; the read
                 // takes only what has arrived by then.
                 Thread.Sleep(200);
-                int UFD1 = PAI.Port.BytesToRead;
-                byte[] UFD2 = new byte[UFD1];    //串口返回的数据长度
-                PAI.Port.Read(UFD2, 0, UFD1);
+                int Time_Count = PAI.Port.BytesToRead;
+                byte[] Time_Reply = new byte[Time_Count];    //串口返回的数据长度
+                PAI.Port.Read(Time_Reply, 0, Time_Count);
                 PAI.Port.Close();
 
-                //UFD2[3],UFD2[4]: 年份；		UFD2[5],UFD2[6]: 月份；
-                //UFD2[7],UFD2[8]: 日期；		UFD2[9],UFD2[10]: 小时；
-                //UFD2[11],UFD2[12]: 分钟；		UFD2[13],UFD2[14]: 秒钟；
+                //Time_Reply[3],Time_Reply[4]: 年份；		Time_Reply[5],Time_Reply[6]: 月份；
+                //Time_Reply[7],Time_Reply[8]: 日期；		Time_Reply[9],Time_Reply[10]: 小时；
+                //Time_Reply[11],Time_Reply[12]: 分钟；		Time_Reply[13],Time_Reply[14]: 秒钟；
 
                 ushort[] Meter_Time = new ushort[6];
                 // Each field is a big-endian register after a 3-byte reply header, so the 6 values
                 // sit in bytes 3..14.
-                Meter_Time[0] = (ushort)(UFD2[3] << 8 | UFD2[4]);
-                Meter_Time[1] = (ushort)(UFD2[5] << 8 | UFD2[6]);
-                Meter_Time[2] = (ushort)(UFD2[7] << 8 | UFD2[8]);
-                Meter_Time[3] = (ushort)(UFD2[9] << 8 | UFD2[10]);
-                Meter_Time[4] = (ushort)(UFD2[11] << 8 | UFD2[12]);
-                Meter_Time[5] = (ushort)(UFD2[13] << 8 | UFD2[14]);
+                Meter_Time[0] = (ushort)(Time_Reply[3] << 8 | Time_Reply[4]);
+                Meter_Time[1] = (ushort)(Time_Reply[5] << 8 | Time_Reply[6]);
+                Meter_Time[2] = (ushort)(Time_Reply[7] << 8 | Time_Reply[8]);
+                Meter_Time[3] = (ushort)(Time_Reply[9] << 8 | Time_Reply[10]);
+                Meter_Time[4] = (ushort)(Time_Reply[11] << 8 | Time_Reply[12]);
+                Meter_Time[5] = (ushort)(Time_Reply[13] << 8 | Time_Reply[14]);
 
                 ushort Year = Meter_Time[0];   //年份
                 ushort Month = Meter_Time[1];  //月份
@@ -192,16 +192,16 @@ namespace PMAC201HW
                     PAI.Port.Open();
                 }
                 int BytesToRead1 = PAI.Port.BytesToRead;
-                byte[] UFD12 = new byte[BytesToRead1];
-                PAI.Port.Read(UFD12, 0, BytesToRead1);
+                byte[] Stale_Bytes = new byte[BytesToRead1];
+                PAI.Port.Read(Stale_Bytes, 0, BytesToRead1);
                 Get_RW_Command RWC = new Get_RW_Command();
                 byte[] RCommand = RWC.GetReadCommand(PAI.Addr, 42240, 8);
                 // The read command is always 8 bytes, whatever register count is asked for.
                 PAI.Port.Write(RCommand, 0, 8);
                 Thread.Sleep(250);
-                int UFD3 = PAI.Port.BytesToRead;
-                byte[] UFD4 = new byte[UFD3];    //串口返回的数据长度
-                PAI.Port.Read(UFD4, 0, UFD3);
+                int Identity_Count = PAI.Port.BytesToRead;
+                byte[] Identity_Reply = new byte[Identity_Count];    //串口返回的数据长度
+                PAI.Port.Read(Identity_Reply, 0, Identity_Count);
                 PAI.Port.Close();
 
                 if (!PAI.Port.IsOpen)
@@ -209,32 +209,32 @@ namespace PMAC201HW
                     PAI.Port.Open();
                 }
                 int BytesToRead2 = PAI.Port.BytesToRead;
-                byte[] UFD14 = new byte[BytesToRead2];
-                PAI.Port.Read(UFD14, 0, BytesToRead2);
+                byte[] Stale_Bytes_2 = new byte[BytesToRead2];
+                PAI.Port.Read(Stale_Bytes_2, 0, BytesToRead2);
                 byte[] RCommand_2 = RWC.GetReadCommand(PAI.Addr, 42001, 13);
                 PAI.Port.Write(RCommand_2, 0, 8);
                 Thread.Sleep(200);
-                int UFD5 = PAI.Port.BytesToRead;
+                int Parameter_Count = PAI.Port.BytesToRead;
                 // An empty reply to the second read is reported as a lost link and leaves the form
                 // unchanged.
-                if (UFD5 == 0)
+                if (Parameter_Count == 0)
                 {
                     PAI.Port.Close();
                     MessageBox.Show("通讯中断", "提示");
                     return;
                 }
-                byte[] UFD6 = new byte[UFD5];	//串口返回的数据长度
-                PAI.Port.Read(UFD6, 0, UFD5);
+                byte[] Parameter_Reply = new byte[Parameter_Count];	//串口返回的数据长度
+                PAI.Port.Read(Parameter_Reply, 0, Parameter_Count);
                 PAI.Port.Close();
 
 
                 Data_Convert_DirectData DCDD = new Data_Convert_DirectData();
 
-                ushort[] Parameter_42240_42247 = DCDD.Data_Of_Parameter_42240_42247(UFD4);
-                ushort[] Parameter_45004_45005 = DCDD.Data_Of_Parameter_45004_45005(UFD6);
+                ushort[] Parameter_42240_42247 = DCDD.Data_Of_Parameter_42240_42247(Identity_Reply);
+                ushort[] Parameter_45004_45005 = DCDD.Data_Of_Parameter_45004_45005(Parameter_Reply);
                 for (int i = 0; i < 13; i++)
                 {
-                    Read_xishu_1[i] = (ushort)(UFD6[3 + 2 * i] << 8 | UFD6[4 + 2 * i]);
+                    Read_xishu_1[i] = (ushort)(Parameter_Reply[3 + 2 * i] << 8 | Parameter_Reply[4 + 2 * i]);
                 }
 
                 // Identity and serial number are each two registers, low word first, joined into
@@ -334,8 +334,8 @@ namespace PMAC201HW
                     PAI.Port.Open();
                 }
                 int BytesToRead1 = PAI.Port.BytesToRead;
-                Byte[] UFD2 = new Byte[BytesToRead1];
-                PAI.Port.Read(UFD2, 0, BytesToRead1);
+                Byte[] Stale_Bytes = new Byte[BytesToRead1];
+                PAI.Port.Read(Stale_Bytes, 0, BytesToRead1);
                 // The default button sets this flag so one pass of Set sends the factory arrays
                 // instead of the form values; it is cleared here so the next Set uses the form
                 // again.
@@ -439,17 +439,17 @@ namespace PMAC201HW
                 }
 
                 int BytesToRead2 = PAI.Port.BytesToRead;     //仪表返回值(成功标志）
-                Byte[] UFD3 = new Byte[BytesToRead2];
-                PAI.Port.Read(UFD3, 0, BytesToRead2);
+                Byte[] Stale_Bytes_2 = new Byte[BytesToRead2];
+                PAI.Port.Read(Stale_Bytes_2, 0, BytesToRead2);
                 // The frame length is 8 header bytes plus 2 per register plus 3, so for 8
                 // registers it is 8 + 16 + 3 = 27 bytes; it must follow xishu_2.Length or the tail
                 // of the command is cut off.
                 PAI.Port.Write(MData1, 0, 8 + xishu_2.Length * 2 + 3); //比如：int i = {0,1,2,3,4,5,6,7,8,9,10}有11个int,写命令长度为11*2+8+3(2函数长度和crc检验码长度）
                 Thread.Sleep(250);
-                int UFD4 = PAI.Port.BytesToRead;
+                int Reply_Count = PAI.Port.BytesToRead;
                 // Only the presence of some reply to the second write counts as success; its
                 // content is not checked.
-                if (UFD4 == 0)
+                if (Reply_Count == 0)
                 {
                     PAI.Port.Close();
                     MessageBox.Show("通讯中断", "提示");
